@@ -122,16 +122,16 @@ public class CaptureActivationEvent : Event {
   /// These are the parameter lists GetMethod must match for each overridable method. Only Drop
   /// takes an argument.
   /// </summary>
-  static Type[] methodTypes0 = new Type[0];
+  static System.Type[] methodTypes0 = new System.Type[0];
 
   public delegate IntPtr CaptureActivationEventDelegate_1(System.IntPtr cPtr);
-  static Type[] methodTypes1 = new Type[0];
+  static System.Type[] methodTypes1 = new System.Type[0];
 
   public delegate bool CaptureActivationEventDelegate_2(System.IntPtr cPtr, System.IntPtr in_that_event);
-  static Type[] methodTypes2 = new Type[1] { typeof(RALTERIX.Event)};
+  static System.Type[] methodTypes2 = new System.Type[1] { typeof(RALTERIX.Event)};
 
   public delegate IntPtr CaptureActivationEventDelegate_3(System.IntPtr cPtr);
-  static Type[] methodTypes3 = new Type[0];
+  static System.Type[] methodTypes3 = new System.Type[0];
 
 
 
@@ -166,7 +166,7 @@ public class CaptureActivationEvent : Event {
     return this.GetType().IsSubclassOf(typeof(CaptureActivationEvent));
   }
 
-  protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
     // This is true only when the most-derived declaration with this exact signature lies below
     // this class.
     System.Reflection.MethodInfo method = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, methodTypes, null);

@@ -210,7 +210,7 @@ public class ComponentHighlightEvent : Event {
     return GetType().IsSubclassOf(typeof(ComponentHighlightEvent));
   }
 
-  protected override bool DerivedClassHasMethod(String methodName, Type [] methodTypes) {
+  protected override bool DerivedClassHasMethod(String methodName, System.Type [] methodTypes) {
     System.Reflection.MethodInfo test_method =
       GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public |
                                       System.Reflection.BindingFlags.NonPublic |
@@ -222,7 +222,7 @@ public class ComponentHighlightEvent : Event {
     return(test_method.DeclaringType.IsSubclassOf(typeof(ComponentHighlightEvent)));
   }
 
-  private static Type [] methodTypes0 = new Type[] { };
+  private static System.Type [] methodTypes0 = new System.Type[] { };
   public delegate int ComponentHighlightEventDelegate_0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str);
   [MonoPInvokeCallback(typeof(ComponentHighlightEventDelegate_0))]
   private static int Director0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str) {
@@ -237,7 +237,7 @@ public class ComponentHighlightEvent : Event {
     return actual_size;
   }
 
-  private static Type [] methodTypes1 = new Type[] { };
+  private static System.Type [] methodTypes1 = new System.Type[] { };
   public delegate IntPtr ComponentHighlightEventDelegate_1(IntPtr cPtr);
   [MonoPInvokeCallback(typeof(ComponentHighlightEventDelegate_1))]
   private static IntPtr Director1(IntPtr cPtr) {
@@ -251,7 +251,7 @@ public class ComponentHighlightEvent : Event {
     return ret;
   }
 
-  private static Type [] methodTypes2 = new Type[] { typeof(Event) };
+  private static System.Type [] methodTypes2 = new System.Type[] { typeof(Event) };
   public delegate bool ComponentHighlightEventDelegate_2(IntPtr cPtr, IntPtr in_that_event);
   [MonoPInvokeCallback(typeof(ComponentHighlightEventDelegate_2))]
   private static bool Director2(IntPtr cPtr, IntPtr in_that_event) {
@@ -259,7 +259,7 @@ public class ComponentHighlightEvent : Event {
     return obj.Drop(Event.NewCachedObject(in_that_event, false));
   }
 
-  private static Type [] methodTypes3 = new Type[] { };
+  private static System.Type [] methodTypes3 = new System.Type[] { };
   public delegate IntPtr ComponentHighlightEventDelegate_3(IntPtr cPtr);
   [MonoPInvokeCallback(typeof(ComponentHighlightEventDelegate_3))]
   private static IntPtr Director3(IntPtr cPtr) {

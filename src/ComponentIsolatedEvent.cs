@@ -165,7 +165,7 @@ public class ComponentIsolatedEvent : Event {
     return GetType().IsSubclassOf(typeof(ComponentIsolatedEvent));
   }
 
-  protected override bool DerivedClassHasMethod(String methodName, Type [] methodTypes) {
+  protected override bool DerivedClassHasMethod(String methodName, System.Type [] methodTypes) {
     System.Reflection.MethodInfo test_method =
       GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public |
                                       System.Reflection.BindingFlags.NonPublic |
@@ -176,7 +176,7 @@ public class ComponentIsolatedEvent : Event {
     return(test_method.DeclaringType.IsSubclassOf(typeof(ComponentIsolatedEvent)));
   }
 
-  private static Type [] methodTypes0 = new Type[] { };
+  private static System.Type [] methodTypes0 = new System.Type[] { };
   public delegate int ComponentIsolatedEventDelegate_0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str);
   [MonoPInvokeCallback(typeof(ComponentIsolatedEventDelegate_0))]
   private static int Director0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str) {
@@ -190,7 +190,7 @@ public class ComponentIsolatedEvent : Event {
     return actual_size;
   }
 
-  private static Type [] methodTypes1 = new Type[] { };
+  private static System.Type [] methodTypes1 = new System.Type[] { };
   public delegate IntPtr ComponentIsolatedEventDelegate_1(IntPtr cPtr);
   [MonoPInvokeCallback(typeof(ComponentIsolatedEventDelegate_1))]
   private static IntPtr Director1(IntPtr cPtr) {
@@ -204,7 +204,7 @@ public class ComponentIsolatedEvent : Event {
     return ret;
   }
 
-  private static Type [] methodTypes2 = new Type[] { typeof(Event) };
+  private static System.Type [] methodTypes2 = new System.Type[] { typeof(Event) };
   public delegate bool ComponentIsolatedEventDelegate_2(IntPtr cPtr, IntPtr in_that_event);
   [MonoPInvokeCallback(typeof(ComponentIsolatedEventDelegate_2))]
   private static bool Director2(IntPtr cPtr, IntPtr in_that_event) {
@@ -212,7 +212,7 @@ public class ComponentIsolatedEvent : Event {
     return obj.Drop(Event.NewCachedObject(in_that_event, false));
   }
 
-  private static Type [] methodTypes3 = new Type[] { };
+  private static System.Type [] methodTypes3 = new System.Type[] { };
   public delegate IntPtr ComponentIsolatedEventDelegate_3(IntPtr cPtr);
   [MonoPInvokeCallback(typeof(ComponentIsolatedEventDelegate_3))]
   private static IntPtr Director3(IntPtr cPtr) {

@@ -178,7 +178,7 @@ if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvo
   /// Matches by exact parameter list, so an overload with other parameters does not count as an
   /// override.
   /// </summary>
-  protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
     MethodInfo methodInfo = GetType().GetMethod(methodName,
                                    BindingFlags.Public |
                                    BindingFlags.NonPublic |

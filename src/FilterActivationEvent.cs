@@ -160,7 +160,7 @@ public class FilterActivationEvent : Event {
     return GetType().IsSubclassOf(typeof(FilterActivationEvent));
   }
 
-  protected override bool DerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  protected override bool DerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
     MethodInfo methodInfo = GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, methodTypes, null);
     // True only when the matching method is declared in a subclass, not in this class or its
     // bases.
@@ -171,7 +171,7 @@ public class FilterActivationEvent : Event {
   public delegate IntPtr FilterActivationEventDelegate_1(IntPtr cPtr);
   public delegate bool FilterActivationEventDelegate_2(IntPtr cPtr, IntPtr in_that_event);
   public delegate IntPtr FilterActivationEventDelegate_3(IntPtr cPtr);
-  private static Type[] methodTypes0 = new System.Type[] {};
+  private static System.Type[] methodTypes0 = new System.Type[] {};
   [MonoPInvokeCallback(typeof(FilterActivationEventDelegate_0))]
   private static int Director0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str) {
     FilterActivationEvent _this = (FilterActivationEvent)FindCachedObject(cPtr);
@@ -184,7 +184,7 @@ public class FilterActivationEvent : Event {
     return size;
   }
 
-  private static Type[] methodTypes1 = new System.Type[] {};
+  private static System.Type[] methodTypes1 = new System.Type[] {};
   [MonoPInvokeCallback(typeof(FilterActivationEventDelegate_1))]
   private static IntPtr Director1(IntPtr cPtr) {
     FilterActivationEvent _this = (FilterActivationEvent)FindCachedObject(cPtr);
@@ -197,7 +197,7 @@ public class FilterActivationEvent : Event {
     return retHandle.Handle;
   }
 
-  private static Type[] methodTypes2 = new System.Type[] {typeof(Event)};
+  private static System.Type[] methodTypes2 = new System.Type[] {typeof(Event)};
   [MonoPInvokeCallback(typeof(FilterActivationEventDelegate_2))]
   private static bool Director2(IntPtr cPtr, IntPtr in_that_event) {
     FilterActivationEvent _this = (FilterActivationEvent)FindCachedObject(cPtr);
@@ -205,7 +205,7 @@ public class FilterActivationEvent : Event {
     return _this.Drop(NewCachedObject(in_that_event, false));
   }
 
-  private static Type[] methodTypes3 = new System.Type[] {};
+  private static System.Type[] methodTypes3 = new System.Type[] {};
   [MonoPInvokeCallback(typeof(FilterActivationEventDelegate_3))]
   private static IntPtr Director3(IntPtr cPtr) {
     FilterActivationEvent _this = (FilterActivationEvent)FindCachedObject(cPtr);

@@ -1,0 +1,13 @@
+namespace RALTERIX {
+using System;
+
+/// <summary>
+/// Marks a static method that native code calls through a delegate of the given type.
+/// </summary>
+[AttributeUsage(AttributeTargets.Method)]
+public class MonoPInvokeCallbackAttribute : Attribute {
+  public MonoPInvokeCallbackAttribute(System.Type type) {
+  }
+}
+
+}

@@ -1,0 +1,21 @@
+namespace RALTERIX {
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Event class named by the event cast table; a plain event with its own class id.
+/// </summary>
+public class ViewDetachedEvent : Event {
+
+  internal ViewDetachedEvent(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  public ViewDetachedEvent() : this(IntPtr.Zero, false) {
+    IntPtr tmp = RALTERIX_pinvoke_sprk.RALTERIX_ViewDetachedEvent_ViewDetachedEvent_0();
+    rebind(tmp, true);
+    if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
+  }
+
+}
+
+}
