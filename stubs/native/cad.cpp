@@ -177,8 +177,9 @@ APPEND_ENTRIES(Append)
 APPEND_ENTRIES(PushBack)
 
 // ---- key paths: a component's segment is its own ("segment" key with the component as owner);
-// a CAD model's segment is the segment of its model. With a canvas, a key path goes on through
-// the view of a layer that shows the CAD model's model, then the canvas window.
+// a CAD model's segment is the segment of its model. With a canvas, a key path goes on as the
+// display chain's key paths do: the view of a layer showing the CAD model's model, that layer,
+// the layout, then the canvas window.
 static O seg_key(const std::shared_ptr<Component> &c) {
   auto m = c->t == T_CADModel ? c->model.lock() : nullptr;
   return std::make_shared<KeyObj>(T_SegmentKey, m ? O(m) : O(c), "segment");
@@ -194,7 +195,10 @@ static void layer_key_paths(const Comps &v, Canvas *c, size_t layer, std::vector
   auto m = v.empty() ? nullptr : top(v.back())->model.lock();
   if (!view || !m || view->model != m) return;
   auto k = key_path(v);
+  O lo = c->layout;
   k->keys.push_back(std::make_shared<KeyObj>(T_SegmentKey, view, "segment"));
+  k->keys.push_back(std::make_shared<KeyObj>(T_SegmentKey, lo, "layer " + std::to_string(layer)));
+  k->keys.push_back(std::make_shared<KeyObj>(T_SegmentKey, lo, "segment"));
   k->keys.push_back(std::make_shared<KeyObj>(T_WindowKey, c->shared_from_this(), "window"));
   out.push_back(nh(k));
 }
