@@ -126,7 +126,9 @@ static P freshen_event(EventObj *e, bool expl) {
             : f.filter ? f.filter : f.capture;
   return (P)((uintptr_t)class_id(e->cls) ^ (uintptr_t)subject.get());
 }
+// A constructor that failed leaves a null pointer, which its registration then skips.
 static void register_cb(P p, P dtor, P name, P clone, P drop, P freshen) {
+  if (!p) return;
   EventObj *e = ev(p);
   e->self = p;
   e->dtor = (DtorFn)dtor;
