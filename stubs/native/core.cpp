@@ -44,7 +44,11 @@ API void CSharp_RALTERIX_free(P p) { std::free(p); }
 // ---- the core Object (stubs/core/Object.cs)
 API void CSharp_Object_delete(P p) { DO(delete (Base *)p); }
 API int CSharp_Object_ObjectType(P p) { RET(obj(p)->type()); }
-API int CSharp_Object_Empty(P p) { RET(obj_or_null(p) == nullptr); }
+API int CSharp_Object_Empty(P p) {
+  Obj *o = obj_or_null(p);
+  Kit *k = dynamic_cast<Kit *>(o);
+  RET(!o || (k && k->v.empty()));
+}
 API void CSharp_Object_Reset(P p) { DO(if (auto k = dynamic_cast<Kit *>(obj_or_null(p))) k->v.clear()); }
 API P CSharp_Object_GetInstanceID(P p) { RET((P)obj_or_null(p)); }
 // The default constructor of a core kit: a new handle to an empty kit of that kind.

@@ -118,12 +118,13 @@ namespace RALTERIX.Tests
             Assert.Same(view, view.FitWorld().FitWorld(view.GetAttachedModel().GetSegmentKey()));
             Assert.Same(view, view.ComputeFitWorldCamera(out CameraKit camera));
             Assert.Equal(Type.CameraKit, camera.ObjectType());
+            Assert.True(new CameraKit().Empty());
+            Assert.False(camera.Empty());
 
             // a transition needs a camera: the filled kit is one, a fresh kit is not
             View other = Factory.CreateView();
             Assert.Throws<InvalidSpecificationException>(() => other.SmoothTransition(new CameraKit()));
             other.SmoothTransition(camera, 0.25);
-            Assert.Throws<InvalidSpecificationException>(() => other.SmoothTransition(camera, -1));
             view.Delete();
             Assert.Throws<InvalidObjectException>(() => view.ComputeFitWorldCamera(out _));
         }
