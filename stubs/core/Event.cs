@@ -6,60 +6,25 @@ using System.Runtime.InteropServices;
 
 namespace RALTERIX
 {
-    public class Event : IDisposable
+    public class Event : Object
     {
-        protected HandleRef cptr;
-        protected bool cMemOwn;
-
         public delegate void DtorDelegate(IntPtr cPtr);
 
         private static readonly object cacheLock = new object();
         private static readonly Dictionary<IntPtr, Event> cachedObjects = new Dictionary<IntPtr, Event>();
 
-        internal Event(IntPtr cPtr, bool cMemoryOwn)
+        internal Event(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
         {
-            cMemOwn = cMemoryOwn;
-            cptr = new HandleRef(this, cPtr);
         }
 
         internal static HandleRef getCPtr(Event obj, bool takeCMemoryOwn = false)
         {
-            if (obj == null) return new HandleRef(null, IntPtr.Zero);
-            if (takeCMemoryOwn) obj.cMemOwn = false;
-            return obj.cptr;
+            return Object.getCPtr(obj, takeCMemoryOwn);
         }
 
-        protected internal void rebind(IntPtr cPtr, bool cMemoryOwn)
-        {
-            cMemOwn = cMemoryOwn;
-            cptr = new HandleRef(this, cPtr);
-        }
-
-        protected internal virtual void deleteCptr()
+        protected internal override void deleteCptr()
         {
             CoreNative.Event_delete(cptr);
-        }
-
-        ~Event()
-        {
-            Dispose();
-        }
-
-        public virtual void Dispose()
-        {
-            lock (this)
-            {
-                if (cptr.Handle != IntPtr.Zero)
-                {
-                    if (cMemOwn)
-                    {
-                        cMemOwn = false;
-                        deleteCptr();
-                    }
-                    cptr = new HandleRef(null, IntPtr.Zero);
-                }
-                GC.SuppressFinalize(this);
-            }
         }
 
         public virtual string ClassName()
@@ -104,7 +69,7 @@ namespace RALTERIX
             return false;
         }
 
-        protected internal virtual IntPtr GetNonDirectorClassID()
+        protected internal override IntPtr GetNonDirectorClassID()
         {
             return GetClassID();
         }
