@@ -366,10 +366,10 @@ static std::shared_ptr<Component> comp_of(CItem *it) {
   if (!it->comp) fail(E_InvalidObject, "the item has no component");
   return it->comp;
 }
-// The item's component path: its component and the owners above it, up to the CAD model.
+// The item's component path: its component first, then the owners above it up to the CAD model.
 static PathObj path_of(CItem *it) {
   PathObj p;
-  for (auto c = comp_of(it); c; c = c->owner.lock()) p.comps.insert(p.comps.begin(), c);
+  for (auto c = comp_of(it); c; c = c->owner.lock()) p.comps.push_back(c);
   return p;
 }
 // Items of the component trees bound to a canvas layer that handle highlight events.
@@ -385,14 +385,12 @@ static std::vector<std::shared_ptr<CItem>> bound_items(Canvas *c, uint64_t layer
         walk(t->root, v);
   return v;
 }
-static int g_vis_calls, g_hl_calls;  // how often the cad area told the trees
+// The cad area reports every path whose visibility or highlight changed on a canvas layer.
 void trees_visibility_changed(Canvas *c, uint64_t layer, const PathObj &path, bool hidden) {
-  g_vis_calls++;
   for (auto &it : bound_items(c, layer))
     if (path_of(it.get()).equals(path)) call1(it.get(), hidden ? D_OnHide : D_OnShow);
 }
 void trees_highlight_changed(Canvas *c, uint64_t layer, const PathObj &path, Obj *kit, bool on) {
-  g_hl_calls++;
   for (auto &it : bound_items(c, layer))
     if (path_of(it.get()).equals(path)) call2(it.get(), on ? D_OnHighlight : D_OnUnhighlight, raw(kit));
 }
@@ -400,35 +398,14 @@ static Canvas *canvas_of(Tree *t) {
   if (!t->canvas) fail(E_InvalidOperation, "the tree has no canvas");
   return t->canvas.get();
 }
-// Runs a visibility change on the item's path; when the cad area did not tell the trees itself,
-// the items whose visibility changed hear of it here.
-template <class F> static void visibility(CItem *it, F op) {
+// Where the item's visibility and highlight live: its path on its tree's canvas layer (cad state).
+struct On { Canvas *c; uint64_t layer; PathObj path; };
+static On on_layer(CItem *it) {
   auto t = tree_of(it);
-  Canvas *c = canvas_of(t.get());
-  PathObj p = path_of(it);
-  auto items = bound_items(c, t->layer);
-  std::vector<bool> before;
-  for (auto &i : items) before.push_back(vis_hidden(c, t->layer, path_of(i.get())));
-  int n = g_vis_calls;
-  op(c, t->layer, p);
-  if (g_vis_calls != n) return;
-  for (size_t i = 0; i < items.size(); i++) {
-    bool now = vis_hidden(c, t->layer, path_of(items[i].get()));
-    if (now != before[i]) call1(items[i].get(), now ? D_OnHide : D_OnShow);
-  }
+  return {canvas_of(t.get()), t->layer, path_of(it)};
 }
-static void highlight(CItem *it, Obj *kit, bool on) {
-  auto t = tree_of(it);
-  Canvas *c = canvas_of(t.get());
-  PathObj p = path_of(it);
-  int n = g_hl_calls;
-  hl_set(c, t->layer, p, kit, on);
-  if (g_hl_calls == n) trees_highlight_changed(c, t->layer, p, kit, on);
-}
-static bool highlighted(CItem *it) {
-  auto t = tree_of(it);
-  return hl_on(canvas_of(t.get()), t->layer, path_of(it));
-}
+static void highlight(CItem *it, Obj *kit, bool on) { On w = on_layer(it); hl_set(w.c, w.layer, w.path, kit, on); }
+static bool highlighted(CItem *it) { On w = on_layer(it); return hl_on(w.c, w.layer, w.path); }
 ITEM_ENTRIES(ComponentTreeItem, CItem)
 
 static P new_citem(P tree, P comp, int type) {
@@ -467,24 +444,14 @@ CT_EVENT(OnHide, D_OnHide)
 CT_EVENT(OnShow, D_OnShow)
 CT_KIT_EVENT(OnHighlight, D_OnHighlight)
 CT_KIT_EVENT(OnUnhighlight, D_OnUnhighlight)
-API void CSharp_RALTERIX_ComponentTreeItem_Hide(P p) {
-  DO(visibility(as<CItem>(p), [](Canvas *c, uint64_t l, const PathObj &x) { vis_set(c, l, x, true); }));
-}
-API void CSharp_RALTERIX_ComponentTreeItem_Show(P p) {
-  DO(visibility(as<CItem>(p), [](Canvas *c, uint64_t l, const PathObj &x) { vis_set(c, l, x, false); }));
-}
-API void CSharp_RALTERIX_ComponentTreeItem_Isolate(P p) {
-  DO(visibility(as<CItem>(p), [](Canvas *c, uint64_t l, const PathObj &x) { vis_isolate(c, l, {x}); }));
-}
-API void CSharp_RALTERIX_ComponentTreeItem_ResetVisibility(P p) {
-  DO(visibility(as<CItem>(p), [](Canvas *c, uint64_t l, const PathObj &x) { vis_reset(c, l, &x); }));
-}
+#define CT_VISIBILITY(NAME, ...) \
+  API void CSharp_RALTERIX_ComponentTreeItem_##NAME(P p) { DO(On w = on_layer(as<CItem>(p)); __VA_ARGS__); }
+CT_VISIBILITY(Hide, vis_set(w.c, w.layer, w.path, true))
+CT_VISIBILITY(Show, vis_set(w.c, w.layer, w.path, false))
+CT_VISIBILITY(Isolate, vis_isolate(w.c, w.layer, {w.path}))
+CT_VISIBILITY(ResetVisibility, vis_reset(w.c, w.layer, &w.path))
 API int CSharp_RALTERIX_ComponentTreeItem_IsHidden(P p) {
-  return guard([&]() {
-    CItem *it = as<CItem>(p);
-    auto t = tree_of(it);
-    return (int)vis_hidden(canvas_of(t.get()), t->layer, path_of(it));
-  });
+  return guard([&]() { On w = on_layer(as<CItem>(p)); return (int)vis_hidden(w.c, w.layer, w.path); });
 }
 
 // ---- SceneTreeItem: highlight is kept on the item
