@@ -107,7 +107,7 @@ static void own_expand(Item *it) {
   need_cached(it);
   it->expanded = true;
   if (auto ci = dynamic_cast<CItem *>(it)) {
-    auto subs = ci->comp->subs;
+    auto subs = ci->comp ? ci->comp->subs : std::vector<std::shared_ptr<Component>>();
     for (auto &c : subs) {
       std::unique_ptr<SP> out(new SP());
       int ty = c->t == T_CADModel ? CT_ExchangeModelFile : CT_ExchangeComponent;
