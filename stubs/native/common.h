@@ -214,7 +214,7 @@ struct PathObj : Obj {
   }
 };
 
-// ---- seams between the area files
+// ---- seams between the area files (each defined by the area file named)
 // operators.cpp: a model was attached to or detached from a view holding operators.
 void ops_model_changed(View *v, bool attached);
 // trees.cpp: visibility or highlight of a path changed on a canvas layer.

@@ -61,13 +61,3 @@ std::vector<std::shared_ptr<View>> g_views;
 std::vector<std::shared_ptr<Model>> g_models;
 std::vector<std::shared_ptr<Component>> g_cad_models;
 
-// Defaults for the seams between area files, replaced by the area file that owns each seam.
-__attribute__((weak)) void ops_model_changed(View *, bool) {}
-__attribute__((weak)) void trees_visibility_changed(Canvas *, uint64_t, const PathObj &, bool) {}
-__attribute__((weak)) void trees_highlight_changed(Canvas *, uint64_t, const PathObj &, Obj *, bool) {}
-__attribute__((weak)) bool vis_hidden(Canvas *, uint64_t, const PathObj &) { return false; }
-__attribute__((weak)) void vis_set(Canvas *, uint64_t, const PathObj &, bool) {}
-__attribute__((weak)) void vis_isolate(Canvas *, uint64_t, const std::vector<PathObj> &) {}
-__attribute__((weak)) void vis_reset(Canvas *, uint64_t, const PathObj *) {}
-__attribute__((weak)) void hl_set(Canvas *, uint64_t, const PathObj &, Obj *, bool) {}
-__attribute__((weak)) bool hl_on(Canvas *, uint64_t, const PathObj &) { return false; }
