@@ -24,5 +24,13 @@ namespace RALTERIX.Tests
                 .ToArray();
             Assert.Empty(missing);
         }
+
+        // The exception callbacks are registered before the first native call, so a call that
+        // fails natively as its first act throws instead of returning an empty result.
+        [Fact]
+        public void FirstNativeCallThatFailsThrows()
+        {
+            Assert.Throws<InvalidObjectException>(() => Factory.DeInstanceComponent(null));
+        }
     }
 }
