@@ -229,11 +229,7 @@ API P CSharp_RALTERIX_Model_CreateAnimation(P p, const char *name) {
 }
 API void CSharp_RALTERIX_Model_GetAnimations(P p, P *out) {
   *out = nullptr;
-  DO({
-    std::vector<P> v;
-    for (auto &a : anims(as<Model>(p))->items) v.push_back(nh(a));
-    *out = arr_out(v);
-  });
+  DO(*out = handles_out(anims(as<Model>(p))->items));
 }
 API P CSharp_RALTERIX_View_GetAnimationControl(P p) {
   RET([&] {

@@ -39,15 +39,10 @@ static void subtree(const std::shared_ptr<Component> &c, const std::function<voi
   f(c);
   for (auto &s : c->subs) subtree(s, f);
 }
-template <class T> static P handles(const std::vector<std::shared_ptr<T>> &v) {
-  std::vector<P> r;
-  for (auto &x : v) r.push_back(nh(x));
-  return arr_out(r);
-}
 static P of_kind(const std::shared_ptr<Component> &root, int t) {
   Comps v;
   subtree(root, [&](const std::shared_ptr<Component> &c) { if (c->t == t) v.push_back(c); });
-  return handles(v);
+  return handles_out(v);
 }
 static std::shared_ptr<Component> add_sub(const std::shared_ptr<Component> &owner, const std::string &name) {
   auto c = std::make_shared<Component>();
@@ -87,7 +82,7 @@ API void CSharp_RALTERIX_Factory_GetCADModels(P *outp) {
        auto m = c->model.lock();
        if (m && m->alive) v.push_back(c); else c->alive = false;
      }
-     g_cad_models = v; *outp = handles(v));
+     g_cad_models = v; *outp = handles_out(v));
 }
 API P CSharp_RALTERIX_Factory_CreateComponent_0(P owner, const char *name) { RET(nh(add_sub(comp(owner), name ? name : ""))); }
 API P CSharp_RALTERIX_Factory_CreateComponent_1(P owner) { RET(nh(add_sub(comp(owner), ""))); }
@@ -155,7 +150,7 @@ API P CSharp_RALTERIX_ComponentPath_Back(P self) { RET(at(self, 0, true)); }
 API P CSharp_RALTERIX_ComponentPath_PopFront(P self) { RET(take(self, true)); }
 API P CSharp_RALTERIX_ComponentPath_PopBack(P self) { RET(take(self, false)); }
 API P CSharp_RALTERIX_ComponentPath_Reverse(P self) { RET(reversed(self)); }
-API void CSharp_RALTERIX_ComponentPath_GetComponents(P self, P *outp) { DO(*outp = handles(path(self)->comps)); }
+API void CSharp_RALTERIX_ComponentPath_GetComponents(P self, P *outp) { DO(*outp = handles_out(path(self)->comps)); }
 API void CSharp_RALTERIX_ComponentPath_Set(P self, P other) { DO(PathObj *o = path(other); path(self)->comps = o->comps); }
 API void CSharp_RALTERIX_ComponentPath_SetComponents(P self, P *ptrs, int n) { DO(Comps v = comps_in(ptrs, n); path(self)->comps = v); }
 API void CSharp_RALTERIX_ComponentPath_PushFront(P self, P c) { DO(auto x = comp(c); Comps &v = path(self)->comps; v.insert(v.begin(), x)); }
@@ -411,14 +406,13 @@ static std::vector<std::shared_ptr<MeasObj>> &measurements(const std::shared_ptr
   return static_cast<MeasList *>(o.get())->v;
 }
 static MeasObj *meas(P p) { return as<MeasObj>(p); }
-static O value_or_null(P p) { Obj *o = obj_or_null(p); return o ? copy_of(o) : nullptr; }
 
 API P CSharp_RALTERIX_Measurement_Measurement_0() { RET(nh(std::make_shared<MeasObj>())); }
 static P measurement(P *ps, int n, P seg, int kind, P kp, P cv) {
   auto m = std::make_shared<MeasObj>();
   for (auto &p : paths_in(ps, n)) m->paths.push_back(p.comps);
-  m->segment = value_or_null(seg);
-  m->keypath = value_or_null(kp);
+  m->segment = copy_or_empty<Obj>(seg);
+  m->keypath = copy_or_empty<Obj>(kp);
   m->kind = kind;
   if (obj_or_null(cv)) m->canvas = sh<Canvas>(cv);
   return nh(m);
@@ -457,7 +451,7 @@ API void CSharp_RALTERIX_CADModel_AddMeasurement(P self, P m) {
 API void CSharp_RALTERIX_CADModel_GetAllMeasurements(P self, P *outp) {
   DO(std::vector<P> r; for (auto &m : measurements(cad(self))) r.push_back(nh(m->clone())); *outp = arr_out(r));
 }
-API void CSharp_RALTERIX_CADModel_EditAllMeasurements(P self, P *outp) { DO(*outp = handles(measurements(cad(self)))); }
+API void CSharp_RALTERIX_CADModel_EditAllMeasurements(P self, P *outp) { DO(*outp = handles_out(measurements(cad(self)))); }
 
 // ---- filters and captures: components of a CAD model marked as such; the active filters and
 // the active capture are kept per view.
@@ -508,7 +502,7 @@ API void CSharp_RALTERIX_CADModel_GetAllCaptures(P self, P *outp) { DO(*outp = o
 API void CSharp_RALTERIX_CADModel_GetActiveFilters(P self, P *outp, P view) {
   DO(auto m = cad(self); Comps r;
      for (auto &f : view_state(as<View>(view)).filters) if (f->t == T_Filter && top(f) == m) r.push_back(f);
-     *outp = handles(r));
+     *outp = handles_out(r));
 }
 
 API P CSharp_RALTERIX_Capture_Capture_0() { RET(nh(nullptr)); }

@@ -107,6 +107,8 @@ inline SP *holder(P p) {
 inline void put(P target, O o) { handle(target)->o = std::move(o); }
 // Copy constructor: a value object is copied, an entity is shared.
 inline O copy_of(Obj *o) { O c = o->clone(); return c ? c : o->shared_from_this(); }
+// A copy of what a handle holds; an empty handle copies as empty.
+template <class T> O copy_or_empty(P that) { return obj_or_null(that) ? copy_of(as<T>(that)) : nullptr; }
 inline bool same(Obj *a, Obj *b) { return a == b || (a && b && a->type() == b->type() && a->equals(*b)); }
 
 // ---- strings and arrays handed to managed code (freed by CSharp_RALTERIX_free)
@@ -118,6 +120,12 @@ template <class T> P arr_out(const std::vector<T> &v) {
   *(int64_t *)b = (int64_t)v.size();
   if (!v.empty()) std::memcpy(b + 8, v.data(), sizeof(T) * v.size());
   return b;
+}
+// An array of new handles, one per object.
+template <class T> P handles_out(const std::vector<std::shared_ptr<T>> &v) {
+  std::vector<P> r;
+  for (auto &x : v) r.push_back(nh(x));
+  return arr_out(r);
 }
 template <class T> std::vector<O> objs_in(P *ptrs, int n) {
   std::vector<O> v;

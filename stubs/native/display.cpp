@@ -8,16 +8,9 @@ template <class T> static std::shared_ptr<T> make_named(std::vector<std::shared_
   reg.push_back(e);
   return e;
 }
-template <class T> static P list_out(const std::vector<std::shared_ptr<T>> &reg) {
-  std::vector<P> v;
-  for (auto &e : reg) v.push_back(nh(e));
-  return arr_out(v);
-}
 // A getter's result: a new handle to the entity, or an empty handle when there is none.
 static P ent_out(O o) { return nh(o && o->alive ? o : nullptr); }
 
-// A copy of what a handle holds; an empty handle copies as empty.
-template <class T> static O copy_or_empty(P that) { return obj_or_null(that) ? copy_of(as<T>(that)) : nullptr; }
 
 // ---- constructors, delete, type, equality, names and assignment shared by the four entities
 #define ENTITY_COMMON(X)                                                                      \
@@ -51,10 +44,10 @@ API P CSharp_RALTERIX_Factory_CreateView_0(const char *name) { RET(nh(make_named
 API P CSharp_RALTERIX_Factory_CreateView_1() { RET(nh(make_named(g_views, ""))); }
 API P CSharp_RALTERIX_Factory_CreateModel_0(const char *name) { RET(nh(make_named(g_models, name))); }
 API P CSharp_RALTERIX_Factory_CreateModel_1() { RET(nh(make_named(g_models, ""))); }
-API void CSharp_RALTERIX_Factory_GetCanvases(P *outp) { DO(*outp = list_out(g_canvases)); }
-API void CSharp_RALTERIX_Factory_GetLayouts(P *outp) { DO(*outp = list_out(g_layouts)); }
-API void CSharp_RALTERIX_Factory_GetViews(P *outp) { DO(*outp = list_out(g_views)); }
-API void CSharp_RALTERIX_Factory_GetModels(P *outp) { DO(*outp = list_out(g_models)); }
+API void CSharp_RALTERIX_Factory_GetCanvases(P *outp) { DO(*outp = handles_out(g_canvases)); }
+API void CSharp_RALTERIX_Factory_GetLayouts(P *outp) { DO(*outp = handles_out(g_layouts)); }
+API void CSharp_RALTERIX_Factory_GetViews(P *outp) { DO(*outp = handles_out(g_views)); }
+API void CSharp_RALTERIX_Factory_GetModels(P *outp) { DO(*outp = handles_out(g_models)); }
 
 // ---- links
 static void set_model(View *v, std::shared_ptr<Model> m) {

@@ -404,11 +404,7 @@ API void CSharp_RALTERIX_NavigationCubeOperator_SetReferenceSegment_1(P p, P *pa
 }
 API void CSharp_RALTERIX_NavigationCubeOperator_ShowReferenceSegment(P p, P *outp) {
   *outp = nullptr;
-  DO({
-    std::vector<P> v;
-    for (auto &s : nav(p)->segments) v.push_back(nh(s));
-    *outp = arr_out(v);
-  });
+  DO(*outp = handles_out(nav(p)->segments));
 }
 
 // ---- navigation cube control and axis triad control: state per view
