@@ -372,26 +372,26 @@ static PathObj path_of(CItem *it) {
   for (auto c = comp_of(it); c; c = c->owner.lock()) p.comps.push_back(c);
   return p;
 }
-// Items of the component trees bound to a canvas layer that handle highlight events.
+// Items of the component trees bound to a canvas layer (for highlights: those that handle highlight events).
 static void walk(const std::shared_ptr<Item> &it, std::vector<std::shared_ptr<CItem>> &v) {
   if (auto c = std::dynamic_pointer_cast<CItem>(it)) if (c->comp) v.push_back(c);
   for (auto &k : it->kids) walk(k, v);
 }
-static std::vector<std::shared_ptr<CItem>> bound_items(Canvas *c, uint64_t layer) {
+static std::vector<std::shared_ptr<CItem>> bound_items(Canvas *c, uint64_t layer, bool for_highlight) {
   std::vector<std::shared_ptr<CItem>> v;
   for (auto &w : g_trees)
     if (auto t = w.lock())
-      if (t->t == T_ComponentTree && t->handling && t->canvas.get() == c && t->layer == layer && t->root)
+      if (t->t == T_ComponentTree && (t->handling || !for_highlight) && t->canvas.get() == c && t->layer == layer && t->root)
         walk(t->root, v);
   return v;
 }
 // The cad area reports every path whose visibility or highlight changed on a canvas layer.
 void trees_visibility_changed(Canvas *c, uint64_t layer, const PathObj &path, bool hidden) {
-  for (auto &it : bound_items(c, layer))
+  for (auto &it : bound_items(c, layer, false))
     if (path_of(it.get()).equals(path)) call1(it.get(), hidden ? D_OnHide : D_OnShow);
 }
 void trees_highlight_changed(Canvas *c, uint64_t layer, const PathObj &path, Obj *kit, bool on) {
-  for (auto &it : bound_items(c, layer))
+  for (auto &it : bound_items(c, layer, true))
     if (path_of(it.get()).equals(path)) call2(it.get(), on ? D_OnHighlight : D_OnUnhighlight, raw(kit));
 }
 static Canvas *canvas_of(Tree *t) {

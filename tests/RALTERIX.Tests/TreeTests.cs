@@ -45,7 +45,6 @@ namespace RALTERIX.Tests
             Factory.CreateComponent(cad, "wheel");
             Factory.CreateComponent(cad, "axle");
             var tree = new ComponentTree(canvas, 0);
-            tree.SetHighlightEventHandling(true);
             Assert.Null(tree.GetRoot());
 
             var root = new PartItem(tree, cad);
