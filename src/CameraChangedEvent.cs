@@ -215,10 +215,9 @@ public class CameraChangedEvent : Event {
       CameraChangedEvent obj = (CameraChangedEvent)Event.FindCachedObject(cPtr);
       CameraChangedEvent tmp = (CameraChangedEvent)obj.Clone();
       // getCPtr with true hands the clone's native object to the native caller. The handle is read
-      // before the clone wrapper is cached and the entry for cPtr is removed.
+      // before the clone wrapper is cached; the entry for cPtr stays while native code holds it.
       IntPtr ret = Event.getCPtr(tmp, true).Handle;
       Event.StoreCachedObject(tmp);
-      Event.RemoveCachedObject(cPtr);
       return ret;
     }
 

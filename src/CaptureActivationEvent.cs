@@ -192,10 +192,9 @@ public class CaptureActivationEvent : Event {
     RALTERIX.CaptureActivationEvent obj = (RALTERIX.CaptureActivationEvent)RALTERIX.Event.FindCachedObject(cPtr);
     var swig_result = (RALTERIX.CaptureActivationEvent)obj.Clone();
     // The handle is read before caching. The clone is cached under its own pointer, and the entry
-    // for cPtr is then removed.
+    // for cPtr stays.
     System.IntPtr result = RALTERIX.Event.getCPtr(swig_result, true).Handle;
     RALTERIX.Event.StoreCachedObject(swig_result);
-    RALTERIX.Event.RemoveCachedObject(cPtr);
     return result;
   }
 

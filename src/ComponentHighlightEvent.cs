@@ -243,11 +243,10 @@ public class ComponentHighlightEvent : Event {
   private static IntPtr Director1(IntPtr cPtr) {
     ComponentHighlightEvent obj = (ComponentHighlightEvent)Event.FindCachedObject(cPtr);
     ComponentHighlightEvent ralterixDirectorRet = (ComponentHighlightEvent)obj.Clone();
-    // The clone's handle is read first. The clone is then cached and the original pointer's entry
-    // removed before the handle goes back to native code.
+    // The clone's handle is read first. The clone is then cached, beside the original pointer's
+    // entry, before the handle goes back to native code.
     IntPtr ret = Event.getCPtr(ralterixDirectorRet, true).Handle;
     Event.StoreCachedObject(ralterixDirectorRet);
-    Event.RemoveCachedObject(cPtr);
     return ret;
   }
 

@@ -196,11 +196,10 @@ public class ComponentIsolatedEvent : Event {
   private static IntPtr Director1(IntPtr cPtr) {
     ComponentIsolatedEvent obj = (ComponentIsolatedEvent)Event.FindCachedObject(cPtr);
     ComponentIsolatedEvent ralterixDirectorRet = (ComponentIsolatedEvent)obj.Clone();
-    // The clone's handle is taken, the clone cached, and the original pointer's cache entry
-    // dropped.
+    // The clone's handle is taken and the clone cached; the original pointer's cache entry
+    // stays.
     IntPtr ret = Event.getCPtr(ralterixDirectorRet, true).Handle;
     Event.StoreCachedObject(ralterixDirectorRet);
-    Event.RemoveCachedObject(cPtr);
     return ret;
   }
 

@@ -226,7 +226,6 @@ if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvo
         System.IntPtr tmpResult = global::RALTERIX.Event.getCPtr(result, true).Handle;
         // The clone is cached so that later callbacks on its pointer can find it.
         Event.StoreCachedObject(result);
-        Event.RemoveCachedObject(cPtr);
         return tmpResult;
   }
 

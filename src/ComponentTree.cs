@@ -6,8 +6,9 @@ public class ComponentTree : Sprocket {
 
   protected System.Runtime.InteropServices.HandleRef sptr;
   /// <summary>
-  /// Looks up the wrapper by the raw pointer held in refSptr. On a miss, a fresh wrapper is built
-  /// and then pointed at that raw pointer, and its shared pointer is set to share refSptr's object.
+  /// Looks up the wrapper by the raw pointer held in refSptr. On a miss, a fresh wrapper is built,
+  /// its cache entry for the object it made dropped, and then it is pointed at that raw pointer,
+  /// and its shared pointer is set to share refSptr's object.
   /// </summary>
   internal static ComponentTree GetObjectFromSharedPtr(System.IntPtr refSptr) {
     ComponentTree ret = null;
@@ -15,6 +16,7 @@ public class ComponentTree : Sprocket {
     ret = FindCachedObject(ptr);
     if (ret == (ComponentTree)null) {
       ret = new ComponentTree();
+      RemoveCachedObject(ret);
       ret.cptr = new System.Runtime.InteropServices.HandleRef(ret, ptr);
       RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_rentalPtrSet(ret.sptr.Handle, refSptr);
     }

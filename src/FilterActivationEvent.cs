@@ -190,10 +190,9 @@ public class FilterActivationEvent : Event {
     FilterActivationEvent _this = (FilterActivationEvent)FindCachedObject(cPtr);
     FilterActivationEvent result = (FilterActivationEvent)_this.Clone();
     // The clone is stored in the cache so later callbacks on its handle find it, and the entry for
-    // cPtr is removed.
+    // cPtr stays.
     HandleRef retHandle = Event.getCPtr(result, true);
     StoreCachedObject(result);
-    RemoveCachedObject(cPtr);
     return retHandle.Handle;
   }
 

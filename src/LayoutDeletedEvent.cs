@@ -165,7 +165,6 @@ internalString1.Dispose();
     // managed clone.
     IntPtr ret = Event.getCPtr(dbuff, true).Handle;
     Event.StoreCachedObject(dbuff);
-    Event.RemoveCachedObject(cPtr);
     return ret;
   }
 

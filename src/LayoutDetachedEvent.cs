@@ -227,7 +227,6 @@ public Layout layout
     // code.
     IntPtr RetPtr = Event.getCPtr(retval, true).Handle;
     Event.StoreCachedObject(retval);
-    Event.RemoveCachedObject(cPtr);
     return RetPtr;
  }
 

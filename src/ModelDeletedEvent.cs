@@ -163,7 +163,6 @@ public class ModelDeletedEvent : Event {
     ModelDeletedEvent ret = (ModelDeletedEvent)obj.Clone();
     IntPtr retPtr = Event.getCPtr(ret, true).Handle;
     Event.StoreCachedObject((Event)ret);
-    Event.RemoveCachedObject(cPtr);
     return retPtr;
   }
   private static System.Type[] methodTypes2 = new System.Type[] { typeof(Event) };

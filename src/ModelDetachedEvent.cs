@@ -169,13 +169,12 @@ public class ModelDetachedEvent : Event {
   private static System.Type[] methodTypes1 = new System.Type[] { };
   [MonoPInvokeCallback(typeof(ModelDetachedEventDelegate_1))]
   private static IntPtr Director1(IntPtr cPtr) {
-    // Order matters: take the clone's handle, cache the clone under it, then drop the original
-    // pointer's entry.
+    // Order matters: take the clone's handle, then cache the clone under it. The original
+    // pointer's entry stays.
     ModelDetachedEvent obj = (ModelDetachedEvent)Event.FindCachedObject(cPtr);
     ModelDetachedEvent ret = (ModelDetachedEvent)obj.Clone();
     IntPtr retPtr = Event.getCPtr(ret, true).Handle;
     Event.StoreCachedObject((Event)ret);
-    Event.RemoveCachedObject(cPtr);
     return retPtr;
   }
   private static System.Type[] methodTypes2 = new System.Type[] { typeof(Event) };

@@ -23,13 +23,15 @@ public class SceneTree : Sprocket {
 
   /// <summary>
   /// Looks up the wrapper by the raw pointer held in refSptr. On a miss, a fresh wrapper is built,
-  /// pointed at that raw pointer, and its shared pointer set to share refSptr's object.
+  /// its cache entry for the object it made dropped, pointed at that raw pointer, and its shared
+  /// pointer set to share refSptr's object.
   /// </summary>
   internal static SceneTree GetObjectFromSharedPtr(IntPtr refSptr) {
     IntPtr ptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTree_sharedPtrGet(refSptr);
     SceneTree ret = FindCachedObject(ptr);
     if (ret == null) {
       ret = new SceneTree();
+      RemoveCachedObject(ret.cptr.Handle);
       ret.cptr = new HandleRef(ret, ptr);
       RALTERIX_pinvoke_sprk.RALTERIX_SceneTree_rentalPtrSet(ret.sptr.Handle, refSptr);
     }

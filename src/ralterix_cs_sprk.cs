@@ -211,7 +211,6 @@ public class SmoothTransitionCompleteEvent : Event {
     // The clone is cached under its handle so that later callbacks for that handle find this
     // managed object.
     Event.StoreCachedObject(J_result);
-    Event.RemoveCachedObject(cPtr);
     return cPtr0;
   }
 
