@@ -95,14 +95,14 @@ public class AxisTriadOperator : Operator
   public override string GetName()
   {
     string ret;
-    IntPtr intPtrret_str;
+    IntPtr namePtr;
     if (GetType() == typeof(AxisTriadOperator))
-      RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_GetName(cptr, out intPtrret_str);
+      RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_GetName(cptr, out namePtr);
     else
-      RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_ExplicitGetName(cptr, out intPtrret_str);
-    InternalString ret_str = new InternalString(intPtrret_str, true);
-    ret = ret_str.ToString();
-    ret_str.Dispose();
+      RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_ExplicitGetName(cptr, out namePtr);
+    InternalString nameString = new InternalString(namePtr, true);
+    ret = nameString.ToString();
+    nameString.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     return ret;
   }

@@ -67,9 +67,9 @@ public class Canvas : Sprocket {
     // Null or non-Canvas arguments compare unequal without a native call. Any other Canvas goes to
     // the typed Equals.
     if (obj == null) return false;
-    Canvas comp = obj as Canvas;
-    if ((object)comp == null) return false;
-    return Equals(comp);
+    Canvas canvas = obj as Canvas;
+    if ((object)canvas == null) return false;
+    return Equals(canvas);
   }
 
   public static bool operator==(Canvas a, Canvas b) {

@@ -112,10 +112,10 @@ public class Channel : Sprocket {
 
   public string GetName() {
     string ret;
-    IntPtr in_str;
-    RALTERIX_pinvoke_sprk.RALTERIX_Channel_GetName(cptr, out in_str);
+    IntPtr out_str;
+    RALTERIX_pinvoke_sprk.RALTERIX_Channel_GetName(cptr, out out_str);
     // internal_ret owns the native string and frees it after the copy.
-    RALTERIX.InternalString internal_ret = new RALTERIX.InternalString(in_str, true);
+    RALTERIX.InternalString internal_ret = new RALTERIX.InternalString(out_str, true);
     ret = internal_ret.ToString();
     internal_ret.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

@@ -99,8 +99,8 @@ public class ComponentHighlightEvent : Event {
   /// DirectorConnect must follow the rebind because it registers callbacks on cptr.
   /// </summary>
   public ComponentHighlightEvent() : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_0();
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_0();
+    base.rebind(cPtr, true);
     DirectorConnect();
     // Raises any exception the native calls left pending. It runs last, after the wrapper is
     // already bound.
@@ -108,29 +108,29 @@ public class ComponentHighlightEvent : Event {
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas, UInt64 in_layer, ComponentPath in_path, HighlightOptionsKit in_options) : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_0(in_action, Object.getCPtr((Object)in_canvas, false), in_layer, Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_options, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_0(in_action, Object.getCPtr((Object)in_canvas, false), in_layer, Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_options, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas, UInt64 in_layer, ComponentPath in_path) : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_1(in_action, Object.getCPtr((Object)in_canvas, false), in_layer, Object.getCPtr((Object)in_path, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_1(in_action, Object.getCPtr((Object)in_canvas, false), in_layer, Object.getCPtr((Object)in_path, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas, UInt64 in_layer) : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_2(in_action, Object.getCPtr((Object)in_canvas, false), in_layer);
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_2(in_action, Object.getCPtr((Object)in_canvas, false), in_layer);
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas) : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_3(in_action, Object.getCPtr((Object)in_canvas, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_3(in_action, Object.getCPtr((Object)in_canvas, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
@@ -138,30 +138,30 @@ public class ComponentHighlightEvent : Event {
   public ComponentHighlightEvent(Event in_event) : this(IntPtr.Zero, false) {
     // A null argument leaves a wrapper with a zero handle and no registered callbacks.
     if ((object)in_event == null) return;
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_2(Event.getCPtr(in_event, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_2(Event.getCPtr(in_event, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent in_that) : this(IntPtr.Zero, false) {
     if ((object)in_that == null) return;
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_3(Event.getCPtr(in_that, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_3(Event.getCPtr(in_that, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public override string ClassName() {
     String ret;
-    IntPtr in_str;
+    IntPtr out_str;
     // Only the exact class uses the plain native entry point. Any subclass goes through the
     // Explicit one.
     if (GetType() == typeof(ComponentHighlightEvent))
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ClassName(cptr, out in_str);
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ClassName(cptr, out out_str);
     else
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ExplicitClassName(cptr, out in_str);
-    InternalString ret_conv = new InternalString(in_str, true);
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ExplicitClassName(cptr, out out_str);
+    InternalString ret_conv = new InternalString(out_str, true);
     ret = ret_conv.ToString();
     ret_conv.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

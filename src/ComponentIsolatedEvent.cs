@@ -80,22 +80,22 @@ public class ComponentIsolatedEvent : Event {
   /// pending-exception check comes last.
   /// </summary>
   public ComponentIsolatedEvent() : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_0();
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_0();
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentIsolatedEvent(ComponentPath in_path, Canvas in_canvas, UInt64 in_layer) : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_0(Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_canvas, false), in_layer);
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_0(Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_canvas, false), in_layer);
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentIsolatedEvent(ComponentPath in_path, Canvas in_canvas) : this(IntPtr.Zero, false) {
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_1(Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_canvas, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_1(Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_canvas, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
@@ -103,29 +103,29 @@ public class ComponentIsolatedEvent : Event {
   public ComponentIsolatedEvent(Event in_event) : this(IntPtr.Zero, false) {
     // With a null argument the wrapper keeps a zero handle and registers nothing.
     if ((object)in_event == null) return;
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_2(Event.getCPtr(in_event, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_2(Event.getCPtr(in_event, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentIsolatedEvent(ComponentIsolatedEvent in_that) : this(IntPtr.Zero, false) {
     if ((object)in_that == null) return;
-    IntPtr vcPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_3(Event.getCPtr(in_that, false));
-    base.rebind(vcPtr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_3(Event.getCPtr(in_that, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public override string ClassName() {
     String ret;
-    IntPtr in_str;
+    IntPtr out_str;
     // The Explicit entry point is taken whenever the runtime type is a subclass.
     if (GetType() == typeof(ComponentIsolatedEvent))
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ClassName(cptr, out in_str);
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ClassName(cptr, out out_str);
     else
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ExplicitClassName(cptr, out in_str);
-    InternalString ret_conv = new InternalString(in_str, true);
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ExplicitClassName(cptr, out out_str);
+    InternalString ret_conv = new InternalString(out_str, true);
     ret = ret_conv.ToString();
     ret_conv.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

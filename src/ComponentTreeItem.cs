@@ -177,13 +177,13 @@ namespace RALTERIX {
 
 			// The native constructor returns a shared pointer, and the raw node pointer is read
 			// from it. A pending native error must be thrown before either pointer is used.
-			IntPtr ralteRix_ComponentTreeItem_SPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_0(true);
+			IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_0(true);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
 			}
-			IntPtr ralteRix_ComponentTreeItem_CPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(ralteRix_ComponentTreeItem_SPtr);
-			this.cptr = new HandleRef(this, ralteRix_ComponentTreeItem_CPtr);
-			this.sptr = new HandleRef(this, ralteRix_ComponentTreeItem_SPtr);
+			IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(retSptr);
+			this.cptr = new HandleRef(this, cPtr);
+			this.sptr = new HandleRef(this, retSptr);
 			// Ownership makes Dispose delete the native shared pointer.
 			this.cMemOwn = true;
 			// DirectorConnect passes cptr to RegisterCallbacks, so it must come after cptr is
@@ -201,13 +201,13 @@ namespace RALTERIX {
 			if (in_that == null)
 				return;
 
-			IntPtr ralteRix_ComponentTreeItem_SPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_1(Object.getCPtr(in_that, false), true);
+			IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_1(Object.getCPtr(in_that, false), true);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
 			}
-			IntPtr ralteRix_ComponentTreeItem_CPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(ralteRix_ComponentTreeItem_SPtr);
-			this.cptr = new HandleRef(this, ralteRix_ComponentTreeItem_CPtr);
-			this.sptr = new HandleRef(this, ralteRix_ComponentTreeItem_SPtr);
+			IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(retSptr);
+			this.cptr = new HandleRef(this, cPtr);
+			this.sptr = new HandleRef(this, retSptr);
 			this.cMemOwn = true;
 			DirectorConnect();
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
@@ -216,13 +216,13 @@ namespace RALTERIX {
 		}
 
 		public ComponentTreeItem (ComponentTree in_tree, CADModel in_cad_model) : this(IntPtr.Zero, false) {
-			IntPtr ralteRix_ComponentTreeItem_SPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_2(ComponentTree.getSPtr(in_tree), Object.getCPtr(in_cad_model, false), true);
+			IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_2(ComponentTree.getSPtr(in_tree), Object.getCPtr(in_cad_model, false), true);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
 			}
-			IntPtr ralteRix_ComponentTreeItem_CPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(ralteRix_ComponentTreeItem_SPtr);
-			this.cptr = new HandleRef(this, ralteRix_ComponentTreeItem_CPtr);
-			this.sptr = new HandleRef(this, ralteRix_ComponentTreeItem_SPtr);
+			IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(retSptr);
+			this.cptr = new HandleRef(this, cPtr);
+			this.sptr = new HandleRef(this, retSptr);
 			this.cMemOwn = true;
 			this.DirectorConnect();
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
@@ -230,13 +230,13 @@ namespace RALTERIX {
 			}
 		}
 		public ComponentTreeItem (ComponentTree in_tree, Component in_component, ComponentTree.ItemType in_type) : this(IntPtr.Zero, false) {
-			IntPtr ralteRix_ComponentTreeItem_SPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_3(ComponentTree.getSPtr(in_tree), Object.getCPtr(in_component, false), in_type, true);
+			IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_ComponentTreeItem_3(ComponentTree.getSPtr(in_tree), Object.getCPtr(in_component, false), in_type, true);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
 			}
-			IntPtr ralteRix_ComponentTreeItem_CPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(ralteRix_ComponentTreeItem_SPtr);
-			this.cptr = new HandleRef(this, ralteRix_ComponentTreeItem_CPtr);
-			this.sptr = new HandleRef(this, ralteRix_ComponentTreeItem_SPtr);
+			IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_rentalPtrGet(retSptr);
+			this.cptr = new HandleRef(this, cPtr);
+			this.sptr = new HandleRef(this, retSptr);
 			this.cMemOwn = true;
 			this.DirectorConnect();
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
@@ -351,34 +351,34 @@ namespace RALTERIX {
 		public ComponentTree GetTree () {
 			// The temporary shared pointer must be deleted on every exit: pending error, null tree
 			// and success.
-			IntPtr ralteRix_ptr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_emptySharedPtr();
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_GetTree(cptr, ralteRix_ptr);
+			IntPtr tempRet = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_emptySharedPtr();
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_GetTree(cptr, tempRet);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
-				RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_deleteSharedPtr(ralteRix_ptr);
+				RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_deleteSharedPtr(tempRet);
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
 			}
-			IntPtr cPtret = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_sharedPtrGet(ralteRix_ptr);
+			IntPtr treePtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_sharedPtrGet(tempRet);
 			// If the item belongs to no tree, the result is null rather than an empty wrapper.
-			if (cPtret == IntPtr.Zero) {
-				RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_deleteSharedPtr(ralteRix_ptr);
+			if (treePtr == IntPtr.Zero) {
+				RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_deleteSharedPtr(tempRet);
 				return null;
 			}
 			// The tree wrapper is built before the temporary shared pointer is released.
-			ComponentTree retval = ComponentTree.GetObjectFromSharedPtr(ralteRix_ptr); 
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_deleteSharedPtr(ralteRix_ptr);
+			ComponentTree retval = ComponentTree.GetObjectFromSharedPtr(tempRet); 
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_deleteSharedPtr(tempRet);
 			return retval;
 		}
 
 		/// <summary>Get the title string of this ComponentTreeItem.</summary>
 		public string GetTitle () {
 			string RALTERIX_result;
-			IntPtr wrapRefptr;
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_GetTitle(cptr, out wrapRefptr);
+			IntPtr titlePtr;
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentTreeItem_GetTitle(cptr, out titlePtr);
 			// The native string is freed before the pending-error check, so it is released even
 			// when an exception is thrown.
-			InternalString wrapRef = new InternalString(wrapRefptr, true);
-			RALTERIX_result = wrapRef.ToString();
-			wrapRef.Dispose();
+			InternalString titleString = new InternalString(titlePtr, true);
+			RALTERIX_result = titleString.ToString();
+			titleString.Dispose();
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
 			}

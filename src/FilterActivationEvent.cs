@@ -29,9 +29,9 @@ public class FilterActivationEvent : Event {
     get {
       // Each get allocates a new Filter and lets the native side fill it. Two reads therefore
       // return distinct wrappers.
-      Filter value = new Filter();
-      RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_filter_get(cptr, Filter.getCPtr(value));
-      return value;
+      Filter ret = new Filter();
+      RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_filter_get(cptr, Filter.getCPtr(ret));
+      return ret;
     }
     set {
       RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_filter_set(cptr, Filter.getCPtr(value));
@@ -49,9 +49,9 @@ public class FilterActivationEvent : Event {
 
   public View view {
     get {
-      View value = new View();
-      RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_view_get(cptr, View.getCPtr(value));
-      return value;
+      View ret = new View();
+      RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_view_get(cptr, View.getCPtr(ret));
+      return ret;
     }
     set {
       RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_view_set(cptr, View.getCPtr(value));

@@ -145,8 +145,8 @@ internalString1.Dispose();
   private static int Director0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str)
   {
     LayoutDeletedEvent recv = (LayoutDeletedEvent)Event.FindCachedObject(cPtr);
-    string dbuff = recv.ClassName();
-    byte[] ret_bytes = System.Text.Encoding.UTF8.GetBytes(dbuff);
+    string className = recv.ClassName();
+    byte[] ret_bytes = System.Text.Encoding.UTF8.GetBytes(className);
     // Copies at most ret_maxsize bytes and adds no terminator. A 30-byte name with a limit of 20
     // copies 20 bytes, which can split a multi-byte UTF-8 character. The return value is the
     // number of bytes copied.
@@ -160,11 +160,11 @@ internalString1.Dispose();
   private static IntPtr Director1(IntPtr cPtr)
   {
     LayoutDeletedEvent recv = (LayoutDeletedEvent)Event.FindCachedObject(cPtr);
-    LayoutDeletedEvent dbuff = (LayoutDeletedEvent)recv.Clone();
+    LayoutDeletedEvent clone = (LayoutDeletedEvent)recv.Clone();
     // The clone is stored in the object cache so later callbacks on its handle resolve to the
     // managed clone.
-    IntPtr ret = Event.getCPtr(dbuff, true).Handle;
-    Event.StoreCachedObject(dbuff);
+    IntPtr ret = Event.getCPtr(clone, true).Handle;
+    Event.StoreCachedObject(clone);
     return ret;
   }
 

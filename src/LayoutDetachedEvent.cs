@@ -150,9 +150,9 @@ public Layout layout
         RALTERIX_pinvoke_sprk.RALTERIX_LayoutDetachedEvent_ExplicitClassName(cptr, out ret_str);
     // The string is freed before the pending-exception check, so it is released whether or not an
     // exception is thrown.
-    InternalString RetStr = new InternalString(ret_str, true);
-    retval = RetStr.ToString();
-    RetStr.Dispose();
+    InternalString internalString = new InternalString(ret_str, true);
+    retval = internalString.ToString();
+    internalString.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     return retval;
   }
@@ -225,9 +225,9 @@ public Layout layout
     LayoutDetachedEvent retval = (LayoutDetachedEvent)obj.Clone();
     // Passing true strips the clone's ownership, so the returned native object belongs to native
     // code.
-    IntPtr RetPtr = Event.getCPtr(retval, true).Handle;
+    IntPtr ret = Event.getCPtr(retval, true).Handle;
     Event.StoreCachedObject(retval);
-    return RetPtr;
+    return ret;
  }
 
   public delegate bool LayoutDetachedEventDelegate_2(IntPtr cPtr, IntPtr in_that_event);

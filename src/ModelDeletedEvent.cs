@@ -48,42 +48,42 @@ public class ModelDeletedEvent : Event {
   /// cptr.
   /// </summary>
   public ModelDeletedEvent() : this(IntPtr.Zero, false) {
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_0();
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_0();
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public ModelDeletedEvent(Model in_model) : this(IntPtr.Zero, false) {
     // A null model returns early, leaving a zero handle with no callbacks registered.
     if (in_model == null) return;
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_1(Object.getCPtr(in_model, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_1(Object.getCPtr(in_model, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public ModelDeletedEvent(Event in_event) : this(IntPtr.Zero, false) {
     if (in_event == null) return;
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_2(Event.getCPtr(in_event, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_2(Event.getCPtr(in_event, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public ModelDeletedEvent(ModelDeletedEvent in_that) : this(IntPtr.Zero, false) {
     if (in_that == null) return;
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_3(Event.getCPtr(in_that, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ModelDeletedEvent_3(Event.getCPtr(in_that, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public override string ClassName() {
     string ret;
-    IntPtr strV;
+    IntPtr out_str;
     // Only the exact type uses the plain entry point; subclasses go through the Explicit one.
-    if (GetType() == typeof(ModelDeletedEvent)) RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ClassName(cptr, out strV);
-    else RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ExplicitClassName(cptr, out strV);
-    InternalString strV_ = new InternalString(strV, true);
-    ret = strV_.ToString();
-    strV_.Dispose();
+    if (GetType() == typeof(ModelDeletedEvent)) RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ClassName(cptr, out out_str);
+    else RALTERIX_pinvoke_sprk.RALTERIX_ModelDeletedEvent_ExplicitClassName(cptr, out out_str);
+    InternalString internalString = new InternalString(out_str, true);
+    ret = internalString.ToString();
+    internalString.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
     return ret;
   }

@@ -57,8 +57,8 @@ public class ModelDetachedEvent : Event {
   /// the final cptr, so it comes after rebind.
   /// </summary>
   public ModelDetachedEvent() : this(IntPtr.Zero, false) {
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_0();
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_0();
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
@@ -66,35 +66,35 @@ public class ModelDetachedEvent : Event {
   /// Both pointers go straight to native; this constructor, unlike the others, has no early return.
   /// </summary>
   public ModelDetachedEvent(View in_view, Model in_model) : this(IntPtr.Zero, false) {
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_1(Object.getCPtr(in_view, false), Object.getCPtr(in_model, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_1(Object.getCPtr(in_view, false), Object.getCPtr(in_model, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public ModelDetachedEvent(Event in_event) : this(IntPtr.Zero, false) {
     // A null source leaves the wrapper bound to a zero handle, with no callbacks registered.
     if (in_event == null) return;
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_2(Event.getCPtr(in_event, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_2(Event.getCPtr(in_event, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public ModelDetachedEvent(ModelDetachedEvent in_that) : this(IntPtr.Zero, false) {
     if (in_that == null) return;
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_3(Event.getCPtr(in_that, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ModelDetachedEvent_3(Event.getCPtr(in_that, false));
+    base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public override string ClassName() {
     string ret;
-    IntPtr strV;
+    IntPtr out_str;
     // Subclasses take the Explicit entry point; the exact type uses the plain one.
-    if (GetType() == typeof(ModelDetachedEvent)) RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ClassName(cptr, out strV);
-    else RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ExplicitClassName(cptr, out strV);
-    InternalString strV_ = new InternalString(strV, true);
-    ret = strV_.ToString();
-    strV_.Dispose();
+    if (GetType() == typeof(ModelDetachedEvent)) RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ClassName(cptr, out out_str);
+    else RALTERIX_pinvoke_sprk.RALTERIX_ModelDetachedEvent_ExplicitClassName(cptr, out out_str);
+    InternalString internalString = new InternalString(out_str, true);
+    ret = internalString.ToString();
+    internalString.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
     return ret;
   }

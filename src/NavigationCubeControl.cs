@@ -36,14 +36,14 @@ public class NavigationCubeControl : SprocketControl {
   /// </summary>
   public NavigationCubeControl(View in_view) : this(IntPtr.Zero, false) {
     if (in_view == null) return;
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_NavigationCubeControl_0(Object.getCPtr(in_view, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_NavigationCubeControl_0(Object.getCPtr(in_view, false));
+    base.rebind(cPtr, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public NavigationCubeControl(NavigationCubeControl in_that) : this(IntPtr.Zero, false) {
     if (in_that == null) return;
-    IntPtr in_cptr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_NavigationCubeControl_1(Object.getCPtr(in_that, false));
-    base.rebind(in_cptr, true);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_NavigationCubeControl_1(Object.getCPtr(in_that, false));
+    base.rebind(cPtr, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
   }
   public override Type ObjectType() {
@@ -135,11 +135,11 @@ public class NavigationCubeControl : SprocketControl {
   /// </summary>
   public string GetMaterialPalette() {
     string ret;
-    IntPtr OutStrMaterialPalette;
-    RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_GetMaterialPalette(cptr, out OutStrMaterialPalette);
-    InternalString OutStrMaterialPalette_ = new InternalString(OutStrMaterialPalette, true);
-    ret = OutStrMaterialPalette_.ToString();
-    OutStrMaterialPalette_.Dispose();
+    IntPtr materialPalettePtr;
+    RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_GetMaterialPalette(cptr, out materialPalettePtr);
+    InternalString materialPaletteString = new InternalString(materialPalettePtr, true);
+    ret = materialPaletteString.ToString();
+    materialPaletteString.Dispose();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
     return ret;
   }
@@ -195,36 +195,36 @@ public class NavigationCubeControl : SprocketControl {
     // exception this is the only out value assigned.
     out_text_attributes = new TextAttributeKit();
     bool ret; 
-    IntPtr OutStrBackString, OutStrTopString, OutStrLeftString, OutStrFrontString, OutStrBottomString, OutStrRightString, OutAggFallbackFonts;
-    ret = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_GetText(cptr, out OutStrBackString, out OutStrTopString, out OutStrLeftString, out OutStrFrontString, out OutStrBottomString, out OutStrRightString, Object.getCPtr(out_text_attributes, false), out OutAggFallbackFonts);
+    IntPtr backStringPtr, topStringPtr, leftStringPtr, frontStringPtr, bottomStringPtr, rightStringPtr, fallbackFontsPtr;
+    ret = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeControl_GetText(cptr, out backStringPtr, out topStringPtr, out leftStringPtr, out frontStringPtr, out bottomStringPtr, out rightStringPtr, Object.getCPtr(out_text_attributes, false), out fallbackFontsPtr);
     // Checked before any output is converted, so an error throws before the six strings or the
     // font array are read.
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) { throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get(); }
-    InternalString OutStrBackString_ = new InternalString(OutStrBackString, true);
-    out_back_string = OutStrBackString_.ToString();
-    OutStrBackString_.Dispose();
-    InternalString OutStrTopString_ = new InternalString(OutStrTopString, true);
-    out_top_string = OutStrTopString_.ToString();
-    OutStrTopString_.Dispose();
-    InternalString OutStrLeftString_ = new InternalString(OutStrLeftString, true);
-    out_left_string = OutStrLeftString_.ToString();
-    OutStrLeftString_.Dispose();
-    InternalString OutStrFrontString_ = new InternalString(OutStrFrontString, true);
-    out_front_string = OutStrFrontString_.ToString();
-    OutStrFrontString_.Dispose();
-    InternalString OutStrBottomString_ = new InternalString(OutStrBottomString, true);
-    out_bottom_string = OutStrBottomString_.ToString();
-    OutStrBottomString_.Dispose();
-    InternalString OutStrRightString_ = new InternalString(OutStrRightString, true);
-    out_right_string = OutStrRightString_.ToString();
-    OutStrRightString_.Dispose();
+    InternalString backString = new InternalString(backStringPtr, true);
+    out_back_string = backString.ToString();
+    backString.Dispose();
+    InternalString topString = new InternalString(topStringPtr, true);
+    out_top_string = topString.ToString();
+    topString.Dispose();
+    InternalString leftString = new InternalString(leftStringPtr, true);
+    out_left_string = leftString.ToString();
+    leftString.Dispose();
+    InternalString frontString = new InternalString(frontStringPtr, true);
+    out_front_string = frontString.ToString();
+    frontString.Dispose();
+    InternalString bottomString = new InternalString(bottomStringPtr, true);
+    out_bottom_string = bottomString.ToString();
+    bottomString.Dispose();
+    InternalString rightString = new InternalString(rightStringPtr, true);
+    out_right_string = rightString.ToString();
+    rightString.Dispose();
     // If the runtime wrapper type differs from what the native object reports, the kit is recast
     // to the matching managed type.
     if (out_text_attributes.Type() != out_text_attributes.ObjectType()) out_text_attributes = (TextAttributeKit)RALTERIX.sprk.RALTERIXInternalTypeCast.castObject(out_text_attributes);
     // Fallback fonts are copied out of a UTF8Array holder, and the holder is disposed afterwards.
-    UTF8Array OutAggFallbackFonts_ = new UTF8Array(OutAggFallbackFonts, true);
-    OutAggFallbackFonts_.ShowArray(out out_fallback_fonts);
-    OutAggFallbackFonts_.Dispose();
+    UTF8Array fallbackFontsArray = new UTF8Array(fallbackFontsPtr, true);
+    fallbackFontsArray.ShowArray(out out_fallback_fonts);
+    fallbackFontsArray.Dispose();
     return ret;
   }
 

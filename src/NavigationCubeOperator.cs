@@ -74,13 +74,13 @@ namespace RALTERIX
     public NavigationCubeOperator( MouseButtons in_mouse_trigger, ModifierKeys in_modifier_trigger)
       : this(IntPtr.Zero, false)
     {
-      IntPtr src = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, true);
+      IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, true);
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
       {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
       }
-      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(src));
-      sptr = new HandleRef(this, src);
+      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(retSptr));
+      sptr = new HandleRef(this, retSptr);
       cMemOwn = true;
       DirectorConnect();
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
@@ -92,13 +92,13 @@ namespace RALTERIX
     public NavigationCubeOperator( MouseButtons in_mouse_trigger)
       : this(IntPtr.Zero, false)
     {
-      IntPtr src = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_0_1(ref in_mouse_trigger, true);
+      IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_0_1(ref in_mouse_trigger, true);
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
       {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
       }
-      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(src));
-      sptr = new HandleRef(this, src);
+      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(retSptr));
+      sptr = new HandleRef(this, retSptr);
       cMemOwn = true;
       DirectorConnect();
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
@@ -110,13 +110,13 @@ namespace RALTERIX
     public NavigationCubeOperator()
       : this(IntPtr.Zero, false)
     {
-      IntPtr src = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_0_2(true);
+      IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_0_2(true);
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
       {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
       }
-      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(src));
-      sptr = new HandleRef(this, src);
+      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(retSptr));
+      sptr = new HandleRef(this, retSptr);
       cMemOwn = true;
       DirectorConnect();
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
@@ -130,13 +130,13 @@ namespace RALTERIX
     {
       if (in_that == null)
         return;
-      IntPtr src = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_1(NavigationCubeOperator.getCPtr(in_that, false), true);
+      IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_NavigationCubeOperator_1(NavigationCubeOperator.getCPtr(in_that, false), true);
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
       {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
       }
-      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(src));
-      sptr = new HandleRef(this, src);
+      cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_rentalPtrGet(retSptr));
+      sptr = new HandleRef(this, retSptr);
       cMemOwn = true;
       DirectorConnect();
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
@@ -148,14 +148,14 @@ namespace RALTERIX
     public override string GetName()
     {
       string retval;
-      IntPtr intPtrretval;
+      IntPtr namePtr;
       if (GetType() == typeof(NavigationCubeOperator))
-        RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_GetName(cptr, out intPtrretval);
+        RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_GetName(cptr, out namePtr);
       else
-        RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_ExplicitGetName(cptr, out intPtrretval);
-      InternalString sm_intPtrretval = new InternalString(intPtrretval, true);
-      retval =sm_intPtrretval.ToString();
-      sm_intPtrretval.Dispose();
+        RALTERIX_pinvoke_sprk.RALTERIX_NavigationCubeOperator_ExplicitGetName(cptr, out namePtr);
+      InternalString nameString = new InternalString(namePtr, true);
+      retval =nameString.ToString();
+      nameString.Dispose();
       if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
       {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -427,8 +427,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_0))]
 	private static int Director0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		string retval_str = rc.GetName();
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		string retval_str = obj.GetName();
 		byte[] retval_bytes = Encoding.UTF8.GetBytes(retval_str);
 		int bytes_to_copy = Math.Min(retval_bytes.Length, ret_maxsize);
 		Marshal.Copy(retval_bytes, 0, ret_str, bytes_to_copy);
@@ -440,8 +440,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_1))]
 	private static bool Director1(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnMouseDown((new MouseState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnMouseDown((new MouseState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes2 = new System.Type[] { typeof(MouseState) };
@@ -449,8 +449,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_2))]
 	private static bool Director2(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnMouseUp((new MouseState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnMouseUp((new MouseState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes3 = new System.Type[] { typeof(MouseState) };
@@ -458,8 +458,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_3))]
 	private static bool Director3(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnMouseMove((new MouseState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnMouseMove((new MouseState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes4 = new System.Type[] { typeof(TouchState) };
@@ -467,8 +467,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_4))]
 	private static bool Director4(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnTouchDown((new TouchState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnTouchDown((new TouchState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes5 = new System.Type[] { typeof(TouchState) };
@@ -476,8 +476,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_5))]
 	private static bool Director5(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnTouchUp((new TouchState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnTouchUp((new TouchState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes6 = new System.Type[] { typeof(TouchState) };
@@ -485,8 +485,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_6))]
 	private static bool Director6(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnTouchMove((new TouchState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnTouchMove((new TouchState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes7 = new System.Type[] { typeof(View) };
@@ -494,8 +494,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_7))]
 	private static void Director7(IntPtr cPtr, IntPtr in_attached_view)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		rc.OnViewAttached((new View(in_attached_view, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		obj.OnViewAttached((new View(in_attached_view, false)));
 	}
 
 	private static System.Type[] methodTypes8 = new System.Type[] { typeof(View) };
@@ -503,8 +503,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_8))]
 	private static void Director8(IntPtr cPtr, IntPtr in_attached_view)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		rc.OnViewDetached((new View(in_attached_view, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		obj.OnViewDetached((new View(in_attached_view, false)));
 	}
 
 	private static System.Type[] methodTypes9 = new System.Type[] {};
@@ -512,8 +512,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_9))]
 	private static void Director9(IntPtr cPtr)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		rc.OnModelAttached();
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		obj.OnModelAttached();
 	}
 
 	private static System.Type[] methodTypes10 = new System.Type[] {};
@@ -521,8 +521,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_10))]
 	private static Type Director10(IntPtr cPtr)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.ObjectType();
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.ObjectType();
 	}
 
 	private static System.Type[] methodTypes11 = new System.Type[] { typeof(Operator) };
@@ -530,8 +530,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_11))]
 	private static void Director11(IntPtr cPtr, IntPtr in_that)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		rc.Assign((Operator.NewCachedObject(in_that, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		obj.Assign((Operator.NewCachedObject(in_that, false)));
 	}
 
 	private static System.Type[] methodTypes12 = new System.Type[] { typeof(Operator) };
@@ -539,8 +539,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_12))]
 	private static bool Director12(IntPtr cPtr, IntPtr in_that)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.Equals((Operator.NewCachedObject(in_that, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.Equals((Operator.NewCachedObject(in_that, false)));
 	}
 
 	private static System.Type[] methodTypes13 = new System.Type[] { typeof(MouseState) };
@@ -548,8 +548,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_13))]
 	private static bool Director13(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnMouseWheel((new MouseState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnMouseWheel((new MouseState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes14 = new System.Type[] { typeof(MouseState) };
@@ -557,8 +557,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_14))]
 	private static bool Director14(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnMouseEnter((new MouseState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnMouseEnter((new MouseState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes15 = new System.Type[] { typeof(MouseState) };
@@ -566,8 +566,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_15))]
 	private static bool Director15(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnMouseLeave((new MouseState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnMouseLeave((new MouseState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes16 = new System.Type[] { typeof(KeyboardState) };
@@ -575,8 +575,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_16))]
 	private static bool Director16(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnKeyDown((new KeyboardState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnKeyDown((new KeyboardState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes17 = new System.Type[] { typeof(KeyboardState) };
@@ -584,8 +584,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_17))]
 	private static bool Director17(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnKeyUp((new KeyboardState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnKeyUp((new KeyboardState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes18 = new System.Type[] { typeof(string) };
@@ -593,8 +593,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_18))]
 	private static bool Director18(IntPtr cPtr, string in_text)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnTextInput(in_text);
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnTextInput(in_text);
 	}
 
 	private static System.Type[] methodTypes19 = new System.Type[] { typeof(TimerTickEvent) };
@@ -602,8 +602,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_19))]
 	private static bool Director19(IntPtr cPtr, IntPtr in_event)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.OnTimerTick((new TimerTickEvent(in_event, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.OnTimerTick((new TimerTickEvent(in_event, false)));
 	}
 
 	private static System.Type[] methodTypes20 = new System.Type[] {};
@@ -611,8 +611,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_20))]
 	private static void Director20(IntPtr cPtr)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		rc.OnModelDetached();
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		obj.OnModelDetached();
 	}
 
 	private static System.Type[] methodTypes21 = new System.Type[] { typeof(MouseState) };
@@ -620,8 +620,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_21))]
 	private static bool Director21(IntPtr cPtr, IntPtr in_state)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.IsMouseTriggered((new MouseState(in_state, false)));
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.IsMouseTriggered((new MouseState(in_state, false)));
 	}
 
 	private static System.Type[] methodTypes22 = new System.Type[] {};
@@ -629,8 +629,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_22))]
 	private static Type Director22(IntPtr cPtr)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.Type();
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.Type();
 	}
 
 	private static System.Type[] methodTypes23 = new System.Type[] {};
@@ -638,8 +638,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_23))]
 	private static bool Director23(IntPtr cPtr)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		return rc.Empty();
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		return obj.Empty();
 	}
 
 	private static System.Type[] methodTypes24 = new System.Type[] {};
@@ -647,8 +647,8 @@ namespace RALTERIX
 	[MonoPInvokeCallback(typeof(NavigationCubeOperatorDelegate_24))]
 	private static void Director24(IntPtr cPtr)
 	{
-		NavigationCubeOperator rc = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
-		rc.Reset();
+		NavigationCubeOperator obj = ((NavigationCubeOperator)Operator.FindCachedObject(cPtr));
+		obj.Reset();
 	}
 
 

@@ -439,8 +439,8 @@ namespace RALTERIX
             // Assigned first so that a false return yields an empty array, never null.
             out_operators = new Operator[0];
 			bool returnValue;
-            System.IntPtr cOut_operators;
-            returnValue = RALTERIX_pinvoke_sprk.RALTERIX_OperatorControl_Show_0(cptr, out cOut_operators);
+            System.IntPtr out_operators_cptr;
+            returnValue = RALTERIX_pinvoke_sprk.RALTERIX_OperatorControl_Show_0(cptr, out out_operators_cptr);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
 			{
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -449,9 +449,9 @@ namespace RALTERIX
                 return returnValue;
             // The native array is wrapped as owned, copied into out_operators, and disposed, so it
             // is released before returning.
-            OperatorPtrArray in_array = new OperatorPtrArray(cOut_operators, true);
-            in_array.ShowArray(out out_operators);
-            in_array.Dispose();
+            OperatorPtrArray out_array = new OperatorPtrArray(out_operators_cptr, true);
+            out_array.ShowArray(out out_operators);
+            out_array.Dispose();
 			return returnValue;
 		}
 
@@ -466,17 +466,17 @@ namespace RALTERIX
             // than null.
             out_operators = new Operator[0];
 			bool returnValue;
-            System.IntPtr cOut_operators;
-            returnValue = RALTERIX_pinvoke_sprk.RALTERIX_OperatorControl_Show_1(cptr, in_priority, out cOut_operators);
+            System.IntPtr out_operators_cptr;
+            returnValue = RALTERIX_pinvoke_sprk.RALTERIX_OperatorControl_Show_1(cptr, in_priority, out out_operators_cptr);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
 			{
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
 			}
             if (!returnValue)
                 return returnValue;
-            OperatorPtrArray in_array = new OperatorPtrArray(cOut_operators, true);
-            in_array.ShowArray(out out_operators);
-            in_array.Dispose();
+            OperatorPtrArray out_array = new OperatorPtrArray(out_operators_cptr, true);
+            out_array.ShowArray(out out_operators);
+            out_array.Dispose();
 			return returnValue;
 		}
 	}

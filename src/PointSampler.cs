@@ -168,8 +168,8 @@ namespace RALTERIX
 			//! Returns all current keyframes.
 		public PointKeyframe[] GetKeyframes ()
 		{
-			System.IntPtr returnValue;
-			RALTERIX_pinvoke_sprk.RALTERIX_PointSampler_GetKeyframes(cptr, out returnValue);
+			System.IntPtr out_keyframes_cptr;
+			RALTERIX_pinvoke_sprk.RALTERIX_PointSampler_GetKeyframes(cptr, out out_keyframes_cptr);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
 			{
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -177,9 +177,9 @@ namespace RALTERIX
             PointKeyframe[] out_keyframes;
             // The native result is wrapped as owned, copied into a managed array, and released
             // before returning.
-            PointKeyframeArray in_array = new PointKeyframeArray(returnValue, true);
-            in_array.ShowArray(out out_keyframes);
-            in_array.Dispose();
+            PointKeyframeArray out_array = new PointKeyframeArray(out_keyframes_cptr, true);
+            out_array.ShowArray(out out_keyframes);
+            out_array.Dispose();
 			return out_keyframes;
 		}
 
@@ -209,8 +209,8 @@ namespace RALTERIX
 			//! Returns all current control values.
 		public PointSplineControlValues[] GetControlValues ()
 		{
-			System.IntPtr returnValue;
-			RALTERIX_pinvoke_sprk.RALTERIX_PointSampler_GetControlValues(cptr, out returnValue);
+			System.IntPtr out_values_cptr;
+			RALTERIX_pinvoke_sprk.RALTERIX_PointSampler_GetControlValues(cptr, out out_values_cptr);
 			if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending)
 			{
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -218,9 +218,9 @@ namespace RALTERIX
             PointSplineControlValues[] out_values;
             // The native array is owned by the wrapper and released once its values are copied
             // out.
-            PointSplineControlValuesArray in_array = new PointSplineControlValuesArray(returnValue, true);
-            in_array.ShowArray(out out_values);
-            in_array.Dispose();
+            PointSplineControlValuesArray out_array = new PointSplineControlValuesArray(out_values_cptr, true);
+            out_array.ShowArray(out out_values);
+            out_array.Dispose();
 			return out_values;
 		}
 	}

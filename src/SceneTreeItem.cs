@@ -171,16 +171,16 @@ public abstract class SceneTreeItem : Sprocket {
   /// ownership until the native item exists.
   /// </summary>
   public SceneTreeItem() : this(IntPtr.Zero, false) {
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_0(true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_0(true);
     // Checked before the result is used, so a failed native constructor never gets wrapped.
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
     // cptr is the raw item pointer taken from the shared pointer. sptr keeps the shared pointer
     // itself, which deleteCptr releases.
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     // Ownership is set only after both handles are in place.
     cMemOwn = true;
@@ -198,13 +198,13 @@ public abstract class SceneTreeItem : Sprocket {
       // callbacks are registered.
       return;
     }
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_1(SceneTreeItem.getCPtr(in_that), true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_1(SceneTreeItem.getCPtr(in_that), true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     cMemOwn = true;
     DirectorConnect();
@@ -214,13 +214,13 @@ public abstract class SceneTreeItem : Sprocket {
   }
 
   public SceneTreeItem(SceneTree in_tree, Model in_model) : this(IntPtr.Zero, false) {
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_2(SceneTree.getSPtr(in_tree), Model.getCPtr(in_model), true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_2(SceneTree.getSPtr(in_tree), Model.getCPtr(in_model), true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     cMemOwn = true;
     DirectorConnect();
@@ -230,13 +230,13 @@ public abstract class SceneTreeItem : Sprocket {
   }
 
   public SceneTreeItem(SceneTree in_tree, View in_view) : this(IntPtr.Zero, false) {
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_3(SceneTree.getSPtr(in_tree), View.getCPtr(in_view), true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_3(SceneTree.getSPtr(in_tree), View.getCPtr(in_view), true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     cMemOwn = true;
     DirectorConnect();
@@ -246,13 +246,13 @@ public abstract class SceneTreeItem : Sprocket {
   }
 
   public SceneTreeItem(SceneTree in_tree, Layout in_layout) : this(IntPtr.Zero, false) {
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_4(SceneTree.getSPtr(in_tree), Layout.getCPtr(in_layout), true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_4(SceneTree.getSPtr(in_tree), Layout.getCPtr(in_layout), true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     cMemOwn = true;
     DirectorConnect();
@@ -262,13 +262,13 @@ public abstract class SceneTreeItem : Sprocket {
   }
 
   public SceneTreeItem(SceneTree in_tree, Canvas in_canvas) : this(IntPtr.Zero, false) {
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_5(SceneTree.getSPtr(in_tree), Canvas.getCPtr(in_canvas), true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_5(SceneTree.getSPtr(in_tree), Canvas.getCPtr(in_canvas), true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     cMemOwn = true;
     DirectorConnect();
@@ -278,13 +278,13 @@ public abstract class SceneTreeItem : Sprocket {
   }
 
   public SceneTreeItem(SceneTree in_tree, Key in_key, SceneTree.ItemType in_type, string in_title) : this(IntPtr.Zero, false) {
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_6_0(SceneTree.getSPtr(in_tree), Key.getCPtr(in_key), in_type, in_title, true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_6_0(SceneTree.getSPtr(in_tree), Key.getCPtr(in_key), in_type, in_title, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     cMemOwn = true;
     DirectorConnect();
@@ -294,13 +294,13 @@ public abstract class SceneTreeItem : Sprocket {
   }
 
   public SceneTreeItem(SceneTree in_tree, Key in_key, SceneTree.ItemType in_type) : this(IntPtr.Zero, false) {
-    var cPtrSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_6_1(SceneTree.getSPtr(in_tree), Key.getCPtr(in_key), in_type, true);
+    var retSptr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_SceneTreeItem_6_1(SceneTree.getSPtr(in_tree), Key.getCPtr(in_key), in_type, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) {
         throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
     }
-    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(cPtrSptr);
+    var rentalPtr = RALTERIX_pinvoke_sprk.RALTERIX_SceneTreeItem_rentalPtrGet(retSptr);
     this.cptr = new System.Runtime.InteropServices.HandleRef(this, rentalPtr);
-    this.sptr = new System.Runtime.InteropServices.HandleRef(this, cPtrSptr);
+    this.sptr = new System.Runtime.InteropServices.HandleRef(this, retSptr);
 
     cMemOwn = true;
     DirectorConnect();

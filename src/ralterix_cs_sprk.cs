@@ -106,10 +106,10 @@ public class SmoothTransitionCompleteEvent : Event {
     else
       RALTERIX_pinvoke_sprk.RALTERIX_SmoothTransitionCompleteEvent_ExplicitClassName(cptr, out ret_str);
     InternalString internalString = new InternalString(ret_str, true);
-    string ret_ = internalString.ToString();
+    string ret = internalString.ToString();
     internalString.Dispose();
     if(RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
-    return ret_;
+    return ret;
   }
 
   public override Event Clone() {
@@ -188,14 +188,14 @@ public class SmoothTransitionCompleteEvent : Event {
   /// </summary>
   [MonoPInvokeCallback(typeof(SmoothTransitionCompleteEventDelegate_0))]
   private static int Director0(System.IntPtr cPtr, int ret_maxsize, System.IntPtr ret_str) {
-    SmoothTransitionCompleteEvent NativeToDerived = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
-    string J_result = NativeToDerived.ClassName();
-    byte[] stringBytes0 = System.Text.Encoding.UTF8.GetBytes(J_result);
+    SmoothTransitionCompleteEvent obj = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
+    string className = obj.ClassName();
+    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(className);
     // For example, a 40-byte name with ret_maxsize 32 copies 32 bytes and returns 32. A name
     // shorter than the limit is copied whole.
-    int length0 = Math.Min(stringBytes0.Length, ret_maxsize);
-    System.Runtime.InteropServices.Marshal.Copy(stringBytes0, 0, ret_str, length0);
-    return length0;
+    int length = Math.Min(bytes.Length, ret_maxsize);
+    System.Runtime.InteropServices.Marshal.Copy(bytes, 0, ret_str, length);
+    return length;
   }
 
   private static System.Type[] methodTypes1 = new System.Type[]{};
@@ -205,13 +205,13 @@ public class SmoothTransitionCompleteEvent : Event {
   /// </summary>
   [MonoPInvokeCallback(typeof(SmoothTransitionCompleteEventDelegate_1))]
   private static IntPtr Director1(System.IntPtr cPtr) {
-    SmoothTransitionCompleteEvent NativeToDerived = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
-    SmoothTransitionCompleteEvent J_result = (SmoothTransitionCompleteEvent) NativeToDerived.Clone();
-    IntPtr cPtr0 = Event.getCPtr(J_result, true).Handle;
+    SmoothTransitionCompleteEvent obj = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
+    SmoothTransitionCompleteEvent clone = (SmoothTransitionCompleteEvent) obj.Clone();
+    IntPtr ret = Event.getCPtr(clone, true).Handle;
     // The clone is cached under its handle so that later callbacks for that handle find this
     // managed object.
-    Event.StoreCachedObject(J_result);
-    return cPtr0;
+    Event.StoreCachedObject(clone);
+    return ret;
   }
 
   private static System.Type[] methodTypes2 = new System.Type[]{typeof(Event)};
@@ -221,8 +221,8 @@ public class SmoothTransitionCompleteEvent : Event {
   /// </summary>
   [MonoPInvokeCallback(typeof(SmoothTransitionCompleteEventDelegate_2))]
   private static bool Director2(System.IntPtr cPtr, System.IntPtr in_that_event) {
-    SmoothTransitionCompleteEvent NativeToDerived = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
-    bool J_result = NativeToDerived.Drop(Event.NewCachedObject(in_that_event, false));
+    SmoothTransitionCompleteEvent obj = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
+    bool J_result = obj.Drop(Event.NewCachedObject(in_that_event, false));
     return J_result;
   }
 
@@ -233,8 +233,8 @@ public class SmoothTransitionCompleteEvent : Event {
   /// </summary>
   [MonoPInvokeCallback(typeof(SmoothTransitionCompleteEventDelegate_3))]
   private static IntPtr Director3(System.IntPtr cPtr) {
-    SmoothTransitionCompleteEvent NativeToDerived = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
-    IntPtr result = NativeToDerived.Freshen();
+    SmoothTransitionCompleteEvent obj = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
+    IntPtr result = obj.Freshen();
     return result;
   }
 
@@ -462,9 +462,9 @@ public class SprocketPath : Sprocket {
   public override bool Equals(object obj) {
     // Anything that is not a SprocketPath compares unequal.
     if (obj == null) return false;
-    SprocketPath component = obj as SprocketPath;
-    if ((object)component == null) return false;
-    return Equals(component);
+    SprocketPath path = obj as SprocketPath;
+    if ((object)path == null) return false;
+    return Equals(path);
   }
 
   /// <summary>
