@@ -80,7 +80,7 @@ public class AxisTriadOperator : Operator
 
   public AxisTriadOperator(AxisTriadOperator in_that) : this(IntPtr.Zero, false)
   {
-    if ((Operator)in_that == null)
+    if (in_that == null)
       return;
     HandleRef swigCPtr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_AxisTriadOperator_1(Object.getCPtr(in_that, false), true));
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -433,14 +433,14 @@ public class AxisTriadOperator : Operator
   static private void Director9(IntPtr cPtr, IntPtr in_that)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    swigSelf.Assign((Operator)NewCachedObject(in_that, false));
+    swigSelf.Assign(NewCachedObject(in_that, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_10))]
   static private bool Director10(IntPtr cPtr, IntPtr in_that)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.Equals((Operator)NewCachedObject(in_that, false));
+    bool ret = swigSelf.Equals(NewCachedObject(in_that, false));
     return ret;
   }
 

@@ -55,7 +55,7 @@ public class BooleanMetadata : Metadata {
   }
 
   public BooleanMetadata(BooleanMetadata in_that) : this(IntPtr.Zero, false) {
-    if ((Metadata)in_that == null) return;
+    if (in_that == null) return;
     IntPtr tmp = RALTERIX_pinvoke_sprk.RALTERIX_BooleanMetadata_BooleanMetadata_2(Metadata.getCPtr(in_that, false));
     rebind(tmp, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

@@ -48,9 +48,8 @@ public class CADModel : Component {
   }
 
   public CADModel(CADModel in_that) : this(IntPtr.Zero, false) {
-    // The cast makes the null test use the Component comparison. A null source leaves this wrapper
-    // empty, with a zero handle.
-    if ((Component)in_that == null) return;
+    // A null source leaves this wrapper empty, with a zero handle.
+    if (in_that == null) return;
     IntPtr tmp = RALTERIX_pinvoke_sprk.RALTERIX_CADModel_CADModel_2(Component.getCPtr(in_that, false));
     rebind(tmp, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

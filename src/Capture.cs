@@ -49,7 +49,7 @@ public class Capture : Component {
   }
 
   public Capture(Capture in_that) : this(IntPtr.Zero, false) {
-    if ((Component)in_that == null) return;
+    if (in_that == null) return;
     IntPtr ptr = RALTERIX_pinvoke_sprk.RALTERIX_Capture_Capture_2(RALTERIX.Object.getCPtr(in_that));
     rebind(ptr, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

@@ -88,7 +88,7 @@ public class Channel : Sprocket {
     key = key ^ key >> 4;
     key = key * 0x27d4eb2d;
     key = key ^ key >> 15;
-    return (int)key;
+    return key;
   }
 
   public bool Equals(Channel in_that) {

@@ -29,32 +29,32 @@ public class ComponentHighlightEvent : Event {
   }
   public ComponentPath path {
     set {
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_path_set(cptr, Object.getCPtr((Object)value, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_path_set(cptr, Object.getCPtr(value, false));
     }
     get {
       // Each read builds a new wrapper and has the native call fill it in.
       ComponentPath ret = new ComponentPath();
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_path_get(cptr, Object.getCPtr((Object)ret, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_path_get(cptr, Object.getCPtr(ret, false));
       return ret;
     }
   }
   public HighlightOptionsKit options {
     set {
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_options_set(cptr, Object.getCPtr((Object)value, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_options_set(cptr, Object.getCPtr(value, false));
     }
     get {
       HighlightOptionsKit ret = new HighlightOptionsKit();
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_options_get(cptr, Object.getCPtr((Object)ret, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_options_get(cptr, Object.getCPtr(ret, false));
       return ret;
     }
   }
   public Canvas canvas {
     set {
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_canvas_set(cptr, Object.getCPtr((Object)value, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_canvas_set(cptr, Object.getCPtr(value, false));
     }
     get {
       Canvas ret = new Canvas();
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_canvas_get(cptr, Object.getCPtr((Object)ret, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_canvas_get(cptr, Object.getCPtr(ret, false));
       return ret;
     }
   }
@@ -108,28 +108,28 @@ public class ComponentHighlightEvent : Event {
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas, UInt64 in_layer, ComponentPath in_path, HighlightOptionsKit in_options) : this(IntPtr.Zero, false) {
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_0(in_action, Object.getCPtr((Object)in_canvas, false), in_layer, Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_options, false));
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_0(in_action, Object.getCPtr(in_canvas, false), in_layer, Object.getCPtr(in_path, false), Object.getCPtr(in_options, false));
     base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas, UInt64 in_layer, ComponentPath in_path) : this(IntPtr.Zero, false) {
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_1(in_action, Object.getCPtr((Object)in_canvas, false), in_layer, Object.getCPtr((Object)in_path, false));
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_1(in_action, Object.getCPtr(in_canvas, false), in_layer, Object.getCPtr(in_path, false));
     base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas, UInt64 in_layer) : this(IntPtr.Zero, false) {
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_2(in_action, Object.getCPtr((Object)in_canvas, false), in_layer);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_2(in_action, Object.getCPtr(in_canvas, false), in_layer);
     base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentHighlightEvent(ComponentHighlightEvent.Action in_action, Canvas in_canvas) : this(IntPtr.Zero, false) {
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_3(in_action, Object.getCPtr((Object)in_canvas, false));
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentHighlightEvent_ComponentHighlightEvent_1_3(in_action, Object.getCPtr(in_canvas, false));
     base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

@@ -20,22 +20,22 @@ public class ComponentIsolatedEvent : Event {
   
   public ComponentPath path {
     set {
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_path_set(cptr, Object.getCPtr((Object)value, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_path_set(cptr, Object.getCPtr(value, false));
     }
     get {
       // A new wrapper is created on every read and filled by the native call.
       ComponentPath ret = new ComponentPath();
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_path_get(cptr, Object.getCPtr((Object)ret, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_path_get(cptr, Object.getCPtr(ret, false));
       return ret;
     }
   }
   public Canvas canvas {
     set {
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_canvas_set(cptr, Object.getCPtr((Object)value, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_canvas_set(cptr, Object.getCPtr(value, false));
     }
     get {
       Canvas ret = new Canvas();
-      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_canvas_get(cptr, Object.getCPtr((Object)ret, false));
+      RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_canvas_get(cptr, Object.getCPtr(ret, false));
       return ret;
     }
   }
@@ -87,14 +87,14 @@ public class ComponentIsolatedEvent : Event {
   }
   
   public ComponentIsolatedEvent(ComponentPath in_path, Canvas in_canvas, UInt64 in_layer) : this(IntPtr.Zero, false) {
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_0(Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_canvas, false), in_layer);
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_0(Object.getCPtr(in_path, false), Object.getCPtr(in_canvas, false), in_layer);
     base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }
   
   public ComponentIsolatedEvent(ComponentPath in_path, Canvas in_canvas) : this(IntPtr.Zero, false) {
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_1(Object.getCPtr((Object)in_path, false), Object.getCPtr((Object)in_canvas, false));
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentIsolatedEvent_ComponentIsolatedEvent_1_1(Object.getCPtr(in_path, false), Object.getCPtr(in_canvas, false));
     base.rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

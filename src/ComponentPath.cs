@@ -79,7 +79,7 @@ namespace RALTERIX
 		{ 
 			IntPtr[] tmp_cPtr_in_components ;
 			ComponentArray.ToCptrArray( in_components, out tmp_cPtr_in_components ) ; 
-			IntPtr __result =  RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_ComponentPath_1(tmp_cPtr_in_components, (int)in_components.Length ) ;  
+			IntPtr __result =  RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_ComponentPath_1(tmp_cPtr_in_components, in_components.Length ) ;  
 			rebind( __result, true ) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
@@ -90,7 +90,7 @@ namespace RALTERIX
 		public ComponentPath( ComponentPath in_that ) : this(IntPtr.Zero, false) 
 		{ 
 			// A null source returns early. This wrapper then has a zero handle and owns nothing.
-			if (in_that == (ComponentPath)null) return ;
+			if (in_that == null) return ;
 			IntPtr __result =  RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_ComponentPath_2( Object.getCPtr( in_that, false ) ) ;  
 			rebind( __result, true ) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
@@ -142,7 +142,7 @@ namespace RALTERIX
 		{ 
 			IntPtr[] tmp_cPtr_in_components ;
 			ComponentArray.ToCptrArray( in_components, out tmp_cPtr_in_components ) ; 
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_Append_2( cptr, tmp_cPtr_in_components, (int)in_components.Length) ;  
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_Append_2( cptr, tmp_cPtr_in_components, in_components.Length) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get() ; 
@@ -218,7 +218,7 @@ namespace RALTERIX
 		{ 
 			IntPtr[] tmp_cPtr_in_components ;
 			ComponentArray.ToCptrArray( in_components, out tmp_cPtr_in_components ) ; 
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_SetComponents( cptr, tmp_cPtr_in_components, (int)in_components.Length) ;  
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_SetComponents( cptr, tmp_cPtr_in_components, in_components.Length) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get() ; 
@@ -438,7 +438,7 @@ var array_wrapper = new KeyPathArray(tmp_cPtr_out_key_paths , true ) ;
 		{ 
 			IntPtr[] tmp_cPtr_in_component_paths ;
 			ComponentPathArray.ToCptrArray( in_component_paths, out tmp_cPtr_in_component_paths ) ;  
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_Isolate_1_0( tmp_cPtr_in_component_paths, (int)in_component_paths.Length, Object.getCPtr( in_canvas, false ) ,in_layer) ;  
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_Isolate_1_0( tmp_cPtr_in_component_paths, in_component_paths.Length, Object.getCPtr( in_canvas, false ) ,in_layer) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get() ; 
@@ -448,7 +448,7 @@ var array_wrapper = new KeyPathArray(tmp_cPtr_out_key_paths , true ) ;
 		{ 
 			IntPtr[] tmp_cPtr_in_component_paths ;
 			ComponentPathArray.ToCptrArray( in_component_paths, out tmp_cPtr_in_component_paths ) ;  
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_Isolate_1_1( tmp_cPtr_in_component_paths, (int)in_component_paths.Length, Object.getCPtr( in_canvas, false )) ;  
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_Isolate_1_1( tmp_cPtr_in_component_paths, in_component_paths.Length, Object.getCPtr( in_canvas, false )) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get() ; 
@@ -477,7 +477,7 @@ var array_wrapper = new KeyPathArray(tmp_cPtr_out_key_paths , true ) ;
 		{ 
 			IntPtr[] tmp_cPtr_in_component_paths ;
 			ComponentPathArray.ToCptrArray( in_component_paths, out tmp_cPtr_in_component_paths ) ;  
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_ResetVisibility_1_0( tmp_cPtr_in_component_paths, (int)in_component_paths.Length, Object.getCPtr( in_canvas, false ) ,in_layer) ;  
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_ResetVisibility_1_0( tmp_cPtr_in_component_paths, in_component_paths.Length, Object.getCPtr( in_canvas, false ) ,in_layer) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get() ; 
@@ -487,7 +487,7 @@ var array_wrapper = new KeyPathArray(tmp_cPtr_out_key_paths , true ) ;
 		{ 
 			IntPtr[] tmp_cPtr_in_component_paths ;
 			ComponentPathArray.ToCptrArray( in_component_paths, out tmp_cPtr_in_component_paths ) ;  
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_ResetVisibility_1_1( tmp_cPtr_in_component_paths, (int)in_component_paths.Length, Object.getCPtr( in_canvas, false )) ;  
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_ResetVisibility_1_1( tmp_cPtr_in_component_paths, in_component_paths.Length, Object.getCPtr( in_canvas, false )) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get() ; 
@@ -642,7 +642,7 @@ var array_wrapper = new KeyPathArray(tmp_cPtr_out_key_paths , true ) ;
 		{ 
 			IntPtr[] tmp_cPtr_in_components ;
 			ComponentArray.ToCptrArray( in_components, out tmp_cPtr_in_components ) ; 
-			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_PushBack_2( cptr, tmp_cPtr_in_components, (int)in_components.Length) ;  
+			RALTERIX_pinvoke_sprk.RALTERIX_ComponentPath_PushBack_2( cptr, tmp_cPtr_in_components, in_components.Length) ;  
 			if ( RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending ) 
 			{ 
 				throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get() ; 

@@ -14,7 +14,7 @@ public class ComponentTree : Sprocket {
     ComponentTree ret = null;
     System.IntPtr ptr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_sharedPtrGet(refSptr);
     ret = FindCachedObject(ptr);
-    if (ret == (ComponentTree)null) {
+    if (ret == null) {
       ret = new ComponentTree();
       RemoveCachedObject(ret);
       ret.cptr = new System.Runtime.InteropServices.HandleRef(ret, ptr);
@@ -52,7 +52,7 @@ public class ComponentTree : Sprocket {
   internal static ComponentTree FindCachedObject(ComponentTree obj) {
     // Returns obj itself when no wrapper is cached, so callers always get a usable instance.
     ComponentTree ret = FindCachedObject(obj.cptr.Handle);
-    if (ret == (ComponentTree)null) {
+    if (ret == null) {
       return obj;
     }
     return ret;
@@ -62,7 +62,7 @@ public class ComponentTree : Sprocket {
   /// </summary>
   internal static ComponentTree NewCachedObject(System.IntPtr cPtr, bool cMemoryOwn) {
     ComponentTree ret = FindCachedObject(cPtr);
-    if (ret == (ComponentTree)null)
+    if (ret == null)
     {
       ret = new ComponentTree(cPtr, cMemoryOwn);
     }
@@ -208,7 +208,7 @@ public class ComponentTree : Sprocket {
   }
   public ComponentTree(ComponentTree in_that) : this(System.IntPtr.Zero, false) {
     // With a null source the wrapper is left with zero pointers and is not cached.
-    if (in_that == (ComponentTree)null) {
+    if (in_that == null) {
       return;
     }
     System.IntPtr retSptr = RALTERIX_pinvoke_sprk.RALTERIX_ComponentTree_ComponentTree_2(Object.getCPtr(in_that, false), false);
@@ -446,44 +446,44 @@ public class ComponentTree : Sprocket {
   private static  Type Director0(System.IntPtr cPtr) {
     // The wrapper must already be in the cache, which every public constructor ensures, or the
     // call below runs on null.
-    ComponentTree obj = (ComponentTree)FindCachedObject(cPtr);
+    ComponentTree obj = FindCachedObject(cPtr);
     return obj.ObjectType();
   }
 
   private static System.Type[] methodTypes1 = new System.Type[] { typeof(ComponentTree)};
   [MonoPInvokeCallbackAttribute(typeof(ComponentTreeDelegate_1))]
   private static  void Director1(System.IntPtr cPtr, System.IntPtr in_that) {
-    ComponentTree obj = (ComponentTree)FindCachedObject(cPtr);
+    ComponentTree obj = FindCachedObject(cPtr);
     // The argument is wrapped without ownership, so this wrapper never frees the native object it
     // points to.
-    obj.Assign((ComponentTree)NewCachedObject(in_that, false));
+    obj.Assign(NewCachedObject(in_that, false));
   }
 
   private static System.Type[] methodTypes2 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute(typeof(ComponentTreeDelegate_2))]
   private static  void Director2(System.IntPtr cPtr) {
-    ComponentTree obj = (ComponentTree)FindCachedObject(cPtr);
+    ComponentTree obj = FindCachedObject(cPtr);
     obj.Flush();
   }
 
   private static System.Type[] methodTypes3 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute(typeof(ComponentTreeDelegate_3))]
   private static  Type Director3(System.IntPtr cPtr) {
-    ComponentTree obj = (ComponentTree)FindCachedObject(cPtr);
+    ComponentTree obj = FindCachedObject(cPtr);
     return obj.Type();
   }
 
   private static System.Type[] methodTypes4 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute(typeof(ComponentTreeDelegate_4))]
   private static  bool Director4(System.IntPtr cPtr) {
-    ComponentTree obj = (ComponentTree)FindCachedObject(cPtr);
+    ComponentTree obj = FindCachedObject(cPtr);
     return obj.Empty();
   }
 
   private static System.Type[] methodTypes5 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute(typeof(ComponentTreeDelegate_5))]
   private static  void Director5(System.IntPtr cPtr) {
-    ComponentTree obj = (ComponentTree)FindCachedObject(cPtr);
+    ComponentTree obj = FindCachedObject(cPtr);
     obj.Reset();
   }
 

@@ -108,7 +108,7 @@ public class FilterActivationEvent : Event {
 
   public FilterActivationEvent(FilterActivationEvent in_that) : this(IntPtr.Zero, false) {
     if (in_that == null) return;
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_FilterActivationEvent_3(Event.getCPtr((Event)in_that));
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_FilterActivationEvent_FilterActivationEvent_3(Event.getCPtr(in_that));
     rebind(cPtr, true);
     DirectorConnect();
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();

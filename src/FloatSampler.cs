@@ -52,7 +52,7 @@ public class FloatSampler : Sampler {
 
   public FloatSampler(FloatSampler in_that) : this(IntPtr.Zero, false) {
     if (in_that == null) return;
-    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_FloatSampler_FloatSampler_2(Sampler.getCPtr((Sampler)in_that));
+    IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_FloatSampler_FloatSampler_2(Sampler.getCPtr(in_that));
     rebind(cPtr, true);
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
   }

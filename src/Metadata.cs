@@ -59,7 +59,7 @@ public class Metadata : Sprocket
     : this(IntPtr.Zero, false)
   {
     // Uses the overloaded ==, which settles null by reference without a native call.
-    if(in_that == (RALTERIX.Metadata)null)
+    if(in_that == null)
       return;
     IntPtr retval =  RALTERIX_pinvoke_sprk.RALTERIX_Metadata_Metadata_1(Metadata.getCPtr(in_that));
     rebind(retval, true);

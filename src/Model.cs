@@ -62,7 +62,7 @@ public class Model : Sprocket
     : this(IntPtr.Zero, false)
   {
     // The overloaded == settles null by reference, so no native call is made.
-    if(that == (RALTERIX.Model)null)
+    if(that == null)
       return;
     IntPtr retval =  RALTERIX_pinvoke_sprk.RALTERIX_Model_Model_1(Model.getCPtr(that));
     rebind(retval, true);

@@ -162,7 +162,7 @@ public class ModelDeletedEvent : Event {
     ModelDeletedEvent obj = (ModelDeletedEvent)Event.FindCachedObject(cPtr);
     ModelDeletedEvent ret = (ModelDeletedEvent)obj.Clone();
     IntPtr retPtr = Event.getCPtr(ret, true).Handle;
-    Event.StoreCachedObject((Event)ret);
+    Event.StoreCachedObject(ret);
     return retPtr;
   }
   private static System.Type[] methodTypes2 = new System.Type[] { typeof(Event) };

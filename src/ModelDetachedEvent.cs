@@ -174,7 +174,7 @@ public class ModelDetachedEvent : Event {
     ModelDetachedEvent obj = (ModelDetachedEvent)Event.FindCachedObject(cPtr);
     ModelDetachedEvent ret = (ModelDetachedEvent)obj.Clone();
     IntPtr retPtr = Event.getCPtr(ret, true).Handle;
-    Event.StoreCachedObject((Event)ret);
+    Event.StoreCachedObject(ret);
     return retPtr;
   }
   private static System.Type[] methodTypes2 = new System.Type[] { typeof(Event) };

@@ -670,7 +670,7 @@ public abstract class SceneTreeItem : Sprocket {
     var csobj = FindCachedObject(cPtr);
     // The key is wrapped without ownership. It must not delete the native key, which the caller
     // still owns.
-    SceneTreeItem ret = csobj.AddChild(new Key(in_key, false), ((SceneTree.ItemType)in_type), in_title);
+    SceneTreeItem ret = csobj.AddChild(new Key(in_key, false), in_type, in_title);
     if (ret != null)
     {
       // The child's shared pointer is copied into the native output slot. The child is then stored

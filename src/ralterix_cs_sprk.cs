@@ -70,7 +70,7 @@ public class SmoothTransitionCompleteEvent : Event {
   public SmoothTransitionCompleteEvent(View in_view) : this(IntPtr.Zero, false)
   {
     // A null view leaves the wrapper with a zero handle and no native object.
-    if(in_view == (View)null) return;
+    if(in_view == null) return;
     IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_SmoothTransitionCompleteEvent_SmoothTransitionCompleteEvent_1(Object.getCPtr(in_view, false));
     base.rebind(cPtr, true);
     DirectorConnect();
@@ -442,7 +442,7 @@ public class SprocketPath : Sprocket {
 
   public SprocketPath(SprocketPath that) : this(IntPtr.Zero, false)
   {
-    if(that == (SprocketPath)null) return;
+    if(that == null) return;
     IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_SprocketPath_SprocketPath_4(Object.getCPtr(that, false));
     base.rebind(cPtr, true);
     if(RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -576,7 +576,7 @@ public class StringMetadata : Metadata {
   /// </summary>
   public StringMetadata(Metadata in_that) : this(IntPtr.Zero, false)
   {
-    if(in_that == (Metadata)null) return;
+    if(in_that == null) return;
     IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_StringMetadata_StringMetadata_1(Object.getCPtr(in_that, false));
     base.rebind(cPtr, true);
     if(RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -584,8 +584,8 @@ public class StringMetadata : Metadata {
 
   public StringMetadata(StringMetadata in_that) : this(IntPtr.Zero, false)
   {
-    // Both sides are cast to Metadata so the null test uses Metadata's equality operator.
-    if((Metadata)in_that == (Metadata)null) return;
+    // StringMetadata has no equality operator of its own, so the null test uses Metadata's.
+    if(in_that == null) return;
     IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_StringMetadata_StringMetadata_2(Object.getCPtr(in_that, false));
     base.rebind(cPtr, true);
     if(RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -658,7 +658,7 @@ public class TimeMetadata : Metadata {
 
   public TimeMetadata(Metadata in_that) : this(IntPtr.Zero, false)
   {
-    if(in_that == (Metadata)null) return;
+    if(in_that == null) return;
     IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_TimeMetadata_TimeMetadata_1(Object.getCPtr(in_that, false));
     base.rebind(cPtr, true);
     if(RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
@@ -666,7 +666,7 @@ public class TimeMetadata : Metadata {
 
   public TimeMetadata(TimeMetadata in_that) : this(IntPtr.Zero, false)
   {
-    if((Metadata)in_that == (Metadata)null) return;
+    if(in_that == null) return;
     IntPtr cPtr = RALTERIX_pinvoke_sprk.RALTERIX_TimeMetadata_TimeMetadata_2(Object.getCPtr(in_that, false));
     base.rebind(cPtr, true);
     if(RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
