@@ -46,8 +46,7 @@ public class AxisTriadOperator : Operator
   {
     HandleRef swigCPtr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_AxisTriadOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, true));
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
-    HandleRef r = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
-    cptr = r;
+    cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
     sptr = swigCPtr;
     cMemOwn = true;
     DirectorConnect();
@@ -58,8 +57,7 @@ public class AxisTriadOperator : Operator
   {
     HandleRef swigCPtr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_AxisTriadOperator_0_1(ref in_mouse_trigger, true));
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
-    HandleRef r = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
-    cptr = r;
+    cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
     sptr = swigCPtr;
     cMemOwn = true;
     DirectorConnect();
@@ -70,8 +68,7 @@ public class AxisTriadOperator : Operator
   {
     HandleRef swigCPtr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_AxisTriadOperator_0_2(true));
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
-    HandleRef r = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
-    cptr = r;
+    cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
     sptr = swigCPtr;
     cMemOwn = true;
     DirectorConnect();
@@ -84,8 +81,7 @@ public class AxisTriadOperator : Operator
       return;
     HandleRef swigCPtr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_AxisTriadOperator_1(Object.getCPtr(in_that, false), true));
     if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
-    HandleRef r = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
-    cptr = r;
+    cptr = new HandleRef(this, RALTERIX_pinvoke_sprk.RALTERIX_AxisTriadOperator_rentalPtrGet(swigCPtr.Handle));
     sptr = swigCPtr;
     cMemOwn = true;
     DirectorConnect();
@@ -371,48 +367,42 @@ public class AxisTriadOperator : Operator
   static private bool Director1(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnMouseDown(new MouseState(in_state, false));
-    return ret;
+    return swigSelf.OnMouseDown(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_2))]
   static private bool Director2(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnMouseUp(new MouseState(in_state, false));
-    return ret;
+    return swigSelf.OnMouseUp(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_3))]
   static private bool Director3(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnMouseMove(new MouseState(in_state, false));
-    return ret;
+    return swigSelf.OnMouseMove(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_4))]
   static private bool Director4(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnTouchDown(new TouchState(in_state, false));
-    return ret;
+    return swigSelf.OnTouchDown(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_5))]
   static private bool Director5(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnTouchUp(new TouchState(in_state, false));
-    return ret;
+    return swigSelf.OnTouchUp(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_6))]
   static private bool Director6(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnTouchMove(new TouchState(in_state, false));
-    return ret;
+    return swigSelf.OnTouchMove(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_7))]
@@ -440,64 +430,56 @@ public class AxisTriadOperator : Operator
   static private bool Director10(IntPtr cPtr, IntPtr in_that)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.Equals(NewCachedObject(in_that, false));
-    return ret;
+    return swigSelf.Equals(NewCachedObject(in_that, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_11))]
   static private bool Director11(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnMouseWheel(new MouseState(in_state, false));
-    return ret;
+    return swigSelf.OnMouseWheel(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_12))]
   static private bool Director12(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnMouseEnter(new MouseState(in_state, false));
-    return ret;
+    return swigSelf.OnMouseEnter(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_13))]
   static private bool Director13(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnMouseLeave(new MouseState(in_state, false));
-    return ret;
+    return swigSelf.OnMouseLeave(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_14))]
   static private bool Director14(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnKeyDown(new KeyboardState(in_state, false));
-    return ret;
+    return swigSelf.OnKeyDown(new KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_15))]
   static private bool Director15(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnKeyUp(new KeyboardState(in_state, false));
-    return ret;
+    return swigSelf.OnKeyUp(new KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_16))]
   static private bool Director16(IntPtr cPtr, string in_text)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnTextInput(in_text);
-    return ret;
+    return swigSelf.OnTextInput(in_text);
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_17))]
   static private bool Director17(IntPtr cPtr, IntPtr in_event)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.OnTimerTick(new TimerTickEvent(in_event, false));
-    return ret;
+    return swigSelf.OnTimerTick(new TimerTickEvent(in_event, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_18))]
@@ -525,8 +507,7 @@ public class AxisTriadOperator : Operator
   static private bool Director21(IntPtr cPtr, IntPtr in_state)
   {
     AxisTriadOperator swigSelf = (AxisTriadOperator)FindCachedObject(cPtr);
-    bool ret = swigSelf.IsMouseTriggered(new MouseState(in_state, false));
-    return ret;
+    return swigSelf.IsMouseTriggered(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(AxisTriadOperatorDelegate_22))]

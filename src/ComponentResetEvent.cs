@@ -71,8 +71,7 @@ public class ComponentResetEvent : Event {
       RALTERIX_pinvoke_sprk.RALTERIX_ComponentResetEvent_layer_set(cptr, value);     
     } 
     get {
-      ulong ret = RALTERIX_pinvoke_sprk.RALTERIX_ComponentResetEvent_layer_get(cptr);     
-      return ret;
+      return RALTERIX_pinvoke_sprk.RALTERIX_ComponentResetEvent_layer_get(cptr);
     } 
   }
 

@@ -71,8 +71,7 @@ public class ComponentShownEvent : Event {
       RALTERIX_pinvoke_sprk.RALTERIX_ComponentShownEvent_layer_set(cptr, value);     
     } 
     get {
-      ulong ret = RALTERIX_pinvoke_sprk.RALTERIX_ComponentShownEvent_layer_get(cptr);     
-      return ret;
+      return RALTERIX_pinvoke_sprk.RALTERIX_ComponentShownEvent_layer_get(cptr);
     } 
   }
 

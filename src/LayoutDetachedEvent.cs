@@ -236,8 +236,7 @@ public Layout layout
   static bool Director2(IntPtr cPtr, IntPtr in_that_event) {
     LayoutDetachedEvent obj = (LayoutDetachedEvent)(Event.FindCachedObject(cPtr));
     // Wrapped without ownership, so native code keeps the incoming event.
-    bool retval = obj.Drop(Event.NewCachedObject(in_that_event, false));
-    return retval;
+    return obj.Drop(Event.NewCachedObject(in_that_event, false));
  }
 
   public delegate IntPtr LayoutDetachedEventDelegate_3(IntPtr cPtr);
@@ -245,8 +244,7 @@ public Layout layout
   [MonoPInvokeCallback(typeof(LayoutDetachedEventDelegate_3))]
   static IntPtr Director3(IntPtr cPtr) {
     LayoutDetachedEvent obj = (LayoutDetachedEvent)(Event.FindCachedObject(cPtr));
-    IntPtr retval = obj.Freshen();
-    return retval;
+    return obj.Freshen();
  }
 
   protected internal override IntPtr GetNonDirectorClassID() {

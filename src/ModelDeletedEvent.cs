@@ -170,15 +170,13 @@ public class ModelDeletedEvent : Event {
   private static bool Director2(IntPtr cPtr, IntPtr in_that_event) {
     ModelDeletedEvent obj = (ModelDeletedEvent)Event.FindCachedObject(cPtr);
     // The incoming native event is wrapped through the object cache before Drop sees it.
-    bool ret = obj.Drop(Event.NewCachedObject(in_that_event, false));
-    return ret;
+    return obj.Drop(Event.NewCachedObject(in_that_event, false));
   }
   private static System.Type[] methodTypes3 = new System.Type[] { };
   [MonoPInvokeCallback(typeof(ModelDeletedEventDelegate_3))]
   private static IntPtr Director3(IntPtr cPtr) {
     ModelDeletedEvent obj = (ModelDeletedEvent)Event.FindCachedObject(cPtr);
-    IntPtr ret = obj.Freshen();
-    return ret;
+    return obj.Freshen();
   }
 
 

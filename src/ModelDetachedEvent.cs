@@ -182,15 +182,13 @@ public class ModelDetachedEvent : Event {
   private static bool Director2(IntPtr cPtr, IntPtr in_that_event) {
     ModelDetachedEvent obj = (ModelDetachedEvent)Event.FindCachedObject(cPtr);
     // The native argument is wrapped through the cache so Drop receives a managed Event.
-    bool ret = obj.Drop(Event.NewCachedObject(in_that_event, false));
-    return ret;
+    return obj.Drop(Event.NewCachedObject(in_that_event, false));
   }
   private static System.Type[] methodTypes3 = new System.Type[] { };
   [MonoPInvokeCallback(typeof(ModelDetachedEventDelegate_3))]
   private static IntPtr Director3(IntPtr cPtr) {
     ModelDetachedEvent obj = (ModelDetachedEvent)Event.FindCachedObject(cPtr);
-    IntPtr ret = obj.Freshen();
-    return ret;
+    return obj.Freshen();
   }
 
 

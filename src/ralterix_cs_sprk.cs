@@ -222,8 +222,7 @@ public class SmoothTransitionCompleteEvent : Event {
   [MonoPInvokeCallback(typeof(SmoothTransitionCompleteEventDelegate_2))]
   private static bool Director2(System.IntPtr cPtr, System.IntPtr in_that_event) {
     SmoothTransitionCompleteEvent obj = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
-    bool J_result = obj.Drop(Event.NewCachedObject(in_that_event, false));
-    return J_result;
+    return obj.Drop(Event.NewCachedObject(in_that_event, false));
   }
 
   private static System.Type[] methodTypes3 = new System.Type[]{};
@@ -234,8 +233,7 @@ public class SmoothTransitionCompleteEvent : Event {
   [MonoPInvokeCallback(typeof(SmoothTransitionCompleteEventDelegate_3))]
   private static IntPtr Director3(System.IntPtr cPtr) {
     SmoothTransitionCompleteEvent obj = (SmoothTransitionCompleteEvent) Event.FindCachedObject(cPtr);
-    IntPtr result = obj.Freshen();
-    return result;
+    return obj.Freshen();
   }
 
   protected internal override IntPtr GetNonDirectorClassID() {
