@@ -42,7 +42,7 @@ namespace RALTERIX
 		public override int GetHashCode() 
 		{
 		  // Sum of ticks and coordinates as a float. For example, 10 ticks at (1, 2, 3) gives 16.
-		  return (int)(((float)time_in_ticks + value.x + value.y + value.z) % 2147483647);
+		  return (int)(((float)time_in_ticks + value.x + value.y + value.z) % int.MaxValue);
 		}
 
 		/// <summary>

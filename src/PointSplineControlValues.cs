@@ -41,7 +41,7 @@ namespace RALTERIX
 		  // Sum of all six coordinates as a float. For example, input (1, 2, 3) with output (4, 5,
 		  // 6) gives 21.
 		  return (int)((input.x + input.y + input.z +
-		                output.x + output.y + output.z) % 2147483647);
+		                output.x + output.y + output.z) % int.MaxValue);
 		}
 
 		/// <summary>

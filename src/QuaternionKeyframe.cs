@@ -41,7 +41,7 @@ namespace RALTERIX
 		{
 		  // Sum of ticks plus x, y and z, so w does not enter the hash. For example, 5 ticks with
 		  // x=1, y=0, z=0 gives 6.
-		  return (int)(((float)time_in_ticks + value.x + value.y + value.z) % 2147483647);
+		  return (int)(((float)time_in_ticks + value.x + value.y + value.z) % int.MaxValue);
 		}
 
 		/// <summary>

@@ -41,7 +41,7 @@ namespace RALTERIX
 		  // Sum of all eight components as a float. For example, input (0, 0, 0, 1) with output
 		  // (0, 0, 0, 1) gives 2.
 		  return (int)((input.x + input.y + input.z + input.w +
-		                output.x + output.y + output.z + output.w) % 2147483647);
+		                output.x + output.y + output.z + output.w) % int.MaxValue);
 		}
 
 		/// <summary>

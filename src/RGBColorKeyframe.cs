@@ -43,7 +43,7 @@ namespace RALTERIX
 		{
 		  // Sum of ticks and the three channels as a float. For example, 100 ticks with color
 		  // (0.5, 0.25, 0.25) gives 101.
-		  return (int)(((float)time_in_ticks + value.red + value.green + value.blue) % 2147483647);
+		  return (int)(((float)time_in_ticks + value.red + value.green + value.blue) % int.MaxValue);
 		}
 
 		/// <summary>
