@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Event class named by the event cast table; a plain event with its own class id.
+/// Event raised when a component is hidden.
 /// </summary>
 public class ComponentHiddenEvent : Event {
 
