@@ -627,7 +627,7 @@ namespace RALTERIX {
         private ComponentTreeItemDelegate_11 ralterixDelegate11;
 
         /// <summary>
-        /// Derivative-polymorphic behavior.
+        /// Registered with native code, which calls it to drop a deleted item's cache entry.
         /// </summary>
         private static RemoveCacheItemDelegate removeCacheItemDelegate = new RemoveCacheItemDelegate(RemoveCachedObject);
         // No delegate handlers for protected and private methods.
@@ -818,12 +818,9 @@ namespace RALTERIX {
         /// <summary>Polymorphic helpers ComponentTreeItem.</summary>
         public abstract ComponentTreeItem AddChild(Component in_component, ComponentTree.ItemType in_type);
 
-        // C# external/inappropriate-access impl objects definitions.
-        // Member overrides, which serve as C# external/inappropriate-access impl objects.
-        // Subclasses represent either forbidden C# inheritance of C++ classes, or
-        //                             unimplemented pure virtual methods.
         /// <summary>
-        /// C# external/inappropriate-access impl object.
+        /// Concrete item that wraps a native item with no cached managed wrapper, since
+        /// ComponentTreeItem itself is abstract.
         /// </summary>
         internal class ComponentTreeItemUnknown :  ComponentTreeItem {
             /// <summary>
