@@ -74,14 +74,14 @@ namespace RALTERIX {
 
         /// Returns a copy of all RGBColorKeyframes in the sampler 
         public RGBColorKeyframe[] GetKeyframes() {
-            IntPtr in_out_data_array;
-            RALTERIX_pinvoke_sprk.RALTERIX_RGBColorSampler_GetKeyframes(cptr, out in_out_data_array);
+            IntPtr out_data_array_cptr;
+            RALTERIX_pinvoke_sprk.RALTERIX_RGBColorSampler_GetKeyframes(cptr, out out_data_array_cptr);
             // The native result is checked before the returned pointer is wrapped.
             if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
             RGBColorKeyframe[] out_data_array;
             // The native array is wrapped as owned and disposed as soon as ShowArray has filled
             // out_data_array.
-            RGBColorKeyframeArray out_data_array_Array = new RGBColorKeyframeArray(in_out_data_array, true);
+            RGBColorKeyframeArray out_data_array_Array = new RGBColorKeyframeArray(out_data_array_cptr, true);
             out_data_array_Array.ShowArray(out out_data_array);
             out_data_array_Array.Dispose();
             return out_data_array;
@@ -99,13 +99,13 @@ namespace RALTERIX {
         }
 
         public RGBColorSplineControlValues[] GetControlValues() {
-            IntPtr in_out_control_points;
-            RALTERIX_pinvoke_sprk.RALTERIX_RGBColorSampler_GetControlValues(cptr, out in_out_control_points);
+            IntPtr out_control_points_cptr;
+            RALTERIX_pinvoke_sprk.RALTERIX_RGBColorSampler_GetControlValues(cptr, out out_control_points_cptr);
             if (RALTERIX_pinvoke_sprk.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_sprk.RALTERIXPendingException.Get();
             RGBColorSplineControlValues[] out_control_points;
             // The wrapper owns the native array and is disposed as soon as its contents are shown
             // into out_control_points.
-            RGBColorSplineControlValuesArray out_control_points_Array = new RGBColorSplineControlValuesArray(in_out_control_points, true);
+            RGBColorSplineControlValuesArray out_control_points_Array = new RGBColorSplineControlValuesArray(out_control_points_cptr, true);
             out_control_points_Array.ShowArray(out out_control_points);
             out_control_points_Array.Dispose();
             return out_control_points;
